@@ -1,0 +1,60 @@
+using System;
+using Android.Runtime;
+
+
+namespace Mapsforge.Android.Maps.RenderThemeNs.RenderInstructionNs
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.android.maps.rendertheme.renderinstruction']/class[@name='LineSymbol']"
+	[global::Android.Runtime.Register ("org/mapsforge/android/maps/rendertheme/renderinstruction/LineSymbol", DoNotGenerateAcw=true)]
+	public sealed partial class LineSymbol : global::Java.Lang.Object, global::Mapsforge.Android.Maps.RenderThemeNs.RenderInstructionNs.IRenderInstruction {
+		/// <summary>
+		/// Cached class handle, filled in by the first class_ref access and reused on every later
+		/// one.
+		/// </summary>
+		internal static IntPtr java_class_handle;
+		/// <summary>
+		/// Hides the base member so method lookups use the LineSymbol Java class.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("org/mapsforge/android/maps/rendertheme/renderinstruction/LineSymbol", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (LineSymbol); }
+		}
+
+		/// <summary>
+		/// Instances come only from existing Java references. There is no public constructor.
+		/// </summary>
+		internal LineSymbol (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_create_Ljava_lang_String_Lorg_xml_sax_Attributes_;
+
+		/// <summary>
+		/// The method ID is shared by all instances, because the class is sealed and maps to a
+		/// single Java class.
+		/// </summary>
+		static IntPtr id_destroy;
+		[Register ("destroy", "()V", "")]
+		public unsafe void Destroy ()
+		{
+			if (id_destroy == IntPtr.Zero)
+				id_destroy = JNIEnv.GetMethodID (class_ref, "destroy", "()V");
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_destroy);
+			} finally {
+			}
+		}
+
+		static IntPtr id_renderNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_;
+		static IntPtr id_renderWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_;
+		static IntPtr id_scaleStrokeWidth_F;
+		static IntPtr id_scaleTextSize_F;
+	}
+}
