@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-using Zalrania.Data.Teksten;
 using Zalrania.DAL;
 
 namespace Zalrania

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 
 using Newtonsoft.Json;
-using Zalrania.Resources;
 
 namespace Zalrania
 {

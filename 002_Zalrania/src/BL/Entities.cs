@@ -4,7 +4,7 @@ using System.Linq;
 
 using Zalrania.BL.Contracts;
 using Zalrania.DL;
-using Zalrania.DL.SQLite;
+using SQLite;
 using Zalrania.DAL;
 
 namespace Zalrania.BL
@@ -136,6 +136,55 @@ namespace Zalrania.BL
             get
             {
                 return DataManager.GetPage(this.companyid);
+            }
+        }
+    }
+    public class Favorite : BusinessEntityBase
+    {
+        public int id { get; set; }
+        public int type { get; set; }
+        public string name { get; set; }
+    }
+    public class Page : BusinessEntityBase
+    {
+        public int id { get; set; }
+        public int category { get; set; }
+        public int subcategory { get; set; }
+        public int menuindex { get; set; }
+        public string title { get; set; }
+        public string content { get; set; }
+        public string icon { get; set; }
+        public string qrcode { get; set; }
+        public double latitude { get; set; }
+        public double longitude { get; set; }
+        public long createdate { get; set; }
+        public long editdate { get; set; }
+        public string language { get; set; }
+
+        [Ignore]
+        public List<Media> photos { get { return DataManager.GetMediaPhoto(this.id, this.table); } }
+
+        [Ignore]
+        public List<Media> videos { get { return DataManager.GetMediaVideo(this.id, this.table); } }
+
+        [Ignore]
+        public string table
+        {
+            get
+            {
+                return "page" + this.language;
+            }
+        }
+
+        /// <summary>
+        /// The content filled into the page template, as ExtraPage.html does.
+        /// </summary>
+        [Ignore]
+        public string contentHtml
+        {
+            get
+            {
+                return new ExtraPage() { title = this.title, content = this.content }.html;
             }
         }
     }

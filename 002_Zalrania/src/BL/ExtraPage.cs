@@ -3,7 +3,7 @@ using System;
 using Zaldenia.Weather.Core;
 
 using Zalrania.BL.Contracts;
-using Zalrania.DL.SQLite;
+using SQLite;
 
 namespace Zalrania.BL {
     public class ExtraPage : BusinessEntityBase {

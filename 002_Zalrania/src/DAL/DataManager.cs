@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Zalrania.BL;
 using Zalrania.DL;
-using System.Globalization;
 
 namespace Zalrania.DAL
 {
@@ -142,7 +141,7 @@ namespace Zalrania.DAL
         {
             Language language = DataManager.GetConfigurationLanguage();
             int id = 0;
-            if (type == CategorieType.Bezienswaardigheden)
+            if (type == CategorieType.ZienEnDoen)
             {
                 // Each language has its own category row, so the id depends on both the type and
                 // the configured language. Any other type leaves id at 0.

@@ -1,9 +1,6 @@
-using Zalrania.BL.DataModel.Entity;
 using System;
 using System.IO.IsolatedStorage;
 using Newtonsoft.Json.Linq;
-using Zalrania.BL.DataModel.EntityPartials;
-using Zalrania.BL.DataModel.Search;
 using Zalrania.BL.Contracts;
 using Zalrania.RestClient;
 using Zalrania.DL;
@@ -127,7 +124,7 @@ namespace Zalrania.SAL
 			{
 				// A failure never propagates. It returns errorcode "-1" with an empty list.
 				Debug.WriteLine("Fout bij aanroep API : " + E.Message);
-				var response = new RestResponse<ListResponse<T>>();
+				var response = new RestResponse<ListResponse<T>>() { Data = new ListResponse<T>() };
 				response.Data.errorcode = "-1";
 				response.Data.message = E.Message;
 				response.Data.List = new List<T>();

@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using Zalrania.DL.SQLite;
+using SQLite;
 
 namespace Zalrania.BL.Contracts
 {
