@@ -204,5 +204,18 @@ namespace Mapsforge.Android.Maps
 #pragma warning restore 0169
 
 		static IntPtr id_setFpsCounter_Z;
+		[Register ("setFpsCounter", "(Z)V", "GetSetFpsCounter_ZHandler")]
+		public virtual unsafe void SetFpsCounter (bool p0)
+		{
+			if (id_setFpsCounter_Z == IntPtr.Zero)
+				id_setFpsCounter_Z = JNIEnv.GetMethodID (class_ref, "setFpsCounter", "(Z)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFpsCounter_Z, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFpsCounter", "(Z)V"), new JValue (p0));
+			} finally {
+			}
+		}
 	}
 }

@@ -96,5 +96,47 @@ namespace Mapsforge.Android.Maps {
 			__this.MatrixPostTranslate (p0, p1);
 		}
 
+		[Register ("drawBitmap", "(Lorg/mapsforge/core/Tile;Landroid/graphics/Bitmap;)Z", "GetDrawBitmap_Lorg_mapsforge_core_Tile_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe bool DrawBitmap (global::Org.Mapsforge.Core.Tile p0, global::Android.Graphics.Bitmap p1)
+		{
+			if (id_drawBitmap_Lorg_mapsforge_core_Tile_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_drawBitmap_Lorg_mapsforge_core_Tile_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "drawBitmap", "(Lorg/mapsforge/core/Tile;Landroid/graphics/Bitmap;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_drawBitmap_Lorg_mapsforge_core_Tile_Landroid_graphics_Bitmap_, new JValue (p0), new JValue (p1));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "drawBitmap", "(Lorg/mapsforge/core/Tile;Landroid/graphics/Bitmap;)Z"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
+
+		[Register ("matrixPostScale", "(FFFF)V", "GetMatrixPostScale_FFFFHandler")]
+		public virtual unsafe void MatrixPostScale (float p0, float p1, float p2, float p3)
+		{
+			if (id_matrixPostScale_FFFF == IntPtr.Zero)
+				id_matrixPostScale_FFFF = JNIEnv.GetMethodID (class_ref, "matrixPostScale", "(FFFF)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_matrixPostScale_FFFF, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matrixPostScale", "(FFFF)V"), new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+			}
+		}
+
+		[Register ("matrixPostTranslate", "(FF)V", "GetMatrixPostTranslate_FFHandler")]
+		public virtual unsafe void MatrixPostTranslate (float p0, float p1)
+		{
+			if (id_matrixPostTranslate_FF == IntPtr.Zero)
+				id_matrixPostTranslate_FF = JNIEnv.GetMethodID (class_ref, "matrixPostTranslate", "(FF)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_matrixPostTranslate_FF, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matrixPostTranslate", "(FF)V"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
+
 	}
 }

@@ -103,6 +103,18 @@ namespace Mapsforge.Android.Maps {
 				} finally {
 				}
 			}
+			[Register ("setImperialUnits", "(Z)V", "GetSetImperialUnits_ZHandler")]
+			set {
+				if (id_setImperialUnits_Z == IntPtr.Zero)
+					id_setImperialUnits_Z = JNIEnv.GetMethodID (class_ref, "setImperialUnits", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setImperialUnits_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImperialUnits", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -160,6 +172,18 @@ namespace Mapsforge.Android.Maps {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isShowMapScaleBar);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isShowMapScaleBar", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setShowMapScaleBar", "(Z)V", "GetSetShowMapScaleBar_ZHandler")]
+			set {
+				if (id_setShowMapScaleBar_Z == IntPtr.Zero)
+					id_setShowMapScaleBar_Z = JNIEnv.GetMethodID (class_ref, "setShowMapScaleBar", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setShowMapScaleBar_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowMapScaleBar", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -314,6 +338,22 @@ namespace Mapsforge.Android.Maps {
 			global::Mapsforge.Android.Maps.MapScaleBar.TextField p0 = global::Java.Lang.Object.GetObject<global::Mapsforge.Android.Maps.MapScaleBar.TextField> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetText (p0, p1);
+		}
+
+		[Register ("setText", "(Lorg/mapsforge/android/maps/MapScaleBar$TextField;Ljava/lang/String;)V", "GetSetText_Lorg_mapsforge_android_maps_MapScaleBar_TextField_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetText (global::Mapsforge.Android.Maps.MapScaleBar.TextField p0, string p1)
+		{
+			if (id_setText_Lorg_mapsforge_android_maps_MapScaleBar_TextField_Ljava_lang_String_ == IntPtr.Zero)
+				id_setText_Lorg_mapsforge_android_maps_MapScaleBar_TextField_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Lorg/mapsforge/android/maps/MapScaleBar$TextField;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setText_Lorg_mapsforge_android_maps_MapScaleBar_TextField_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Lorg/mapsforge/android/maps/MapScaleBar$TextField;Ljava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }

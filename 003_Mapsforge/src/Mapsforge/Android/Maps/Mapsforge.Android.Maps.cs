@@ -223,6 +223,19 @@ namespace Mapsforge.Android.Maps {
 #pragma warning restore 0169
 
 		static IntPtr id_moveMap_FF;
+		[Register ("moveMap", "(FF)V", "GetMoveMap_FFHandler")]
+		public virtual unsafe void MoveMap (float p0, float p1)
+		{
+			if (id_moveMap_FF == IntPtr.Zero)
+				id_moveMap_FF = JNIEnv.GetMethodID (class_ref, "moveMap", "(FF)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_moveMap_FF, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "moveMap", "(FF)V"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.android.maps']/class[@name='MapZoomControls']"
@@ -307,6 +320,18 @@ namespace Mapsforge.Android.Maps {
 				} finally {
 				}
 			}
+			[Register ("setShowMapZoomControls", "(Z)V", "GetSetShowMapZoomControls_ZHandler")]
+			set {
+				if (id_setShowMapZoomControls_Z == IntPtr.Zero)
+					id_setShowMapZoomControls_Z = JNIEnv.GetMethodID (class_ref, "setShowMapZoomControls", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setShowMapZoomControls_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowMapZoomControls", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getZoomControlsGravity;
@@ -359,6 +384,18 @@ namespace Mapsforge.Android.Maps {
 						return JNIEnv.CallIntMethod  (Handle, id_getZoomControlsGravity);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZoomControlsGravity", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setZoomControlsGravity", "(I)V", "GetSetZoomControlsGravity_IHandler")]
+			set {
+				if (id_setZoomControlsGravity_I == IntPtr.Zero)
+					id_setZoomControlsGravity_I = JNIEnv.GetMethodID (class_ref, "setZoomControlsGravity", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setZoomControlsGravity_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomControlsGravity", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -421,6 +458,18 @@ namespace Mapsforge.Android.Maps {
 				} finally {
 				}
 			}
+			[Register ("setZoomLevelMax", "(B)V", "GetSetZoomLevelMax_BHandler")]
+			set {
+				if (id_setZoomLevelMax_B == IntPtr.Zero)
+					id_setZoomLevelMax_B = JNIEnv.GetMethodID (class_ref, "setZoomLevelMax", "(B)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setZoomLevelMax_B, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomLevelMax", "(B)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getZoomLevelMin;
@@ -469,6 +518,18 @@ namespace Mapsforge.Android.Maps {
 						return  JNIEnv.CallByteMethod (Handle, id_getZoomLevelMin);
 					else
 						return  JNIEnv.CallNonvirtualByteMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZoomLevelMin", "()B"));
+				} finally {
+				}
+			}
+			[Register ("setZoomLevelMin", "(B)V", "GetSetZoomLevelMin_BHandler")]
+			set {
+				if (id_setZoomLevelMin_B == IntPtr.Zero)
+					id_setZoomLevelMin_B = JNIEnv.GetMethodID (class_ref, "setZoomLevelMin", "(B)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setZoomLevelMin_B, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomLevelMin", "(B)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -545,6 +606,20 @@ namespace Mapsforge.Android.Maps {
 #pragma warning restore 0169
 
 			static IntPtr id_onClick_Landroid_view_View_;
+
+			[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
+			public virtual unsafe void OnClick (global::Android.Views.View p0)
+			{
+				if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+					id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onClick_Landroid_view_View_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/view/View;)V"), new JValue (p0));
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.android.maps']/class[@name='MapZoomControls.ZoomOutClickListener']"
@@ -594,6 +669,20 @@ namespace Mapsforge.Android.Maps {
 #pragma warning restore 0169
 
 			static IntPtr id_onClick_Landroid_view_View_;
+
+			[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
+			public virtual unsafe void OnClick (global::Android.Views.View p0)
+			{
+				if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+					id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onClick_Landroid_view_View_, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/view/View;)V"), new JValue (p0));
+				} finally {
+				}
+			}
 		}
 	}
 }

@@ -1,7 +1,7 @@
 namespace Mapsforge.Android.Maps.MapGeneratorNs
 {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='FileSystemTileCache']"
 	[global::Android.Runtime.Register ("org/mapsforge/android/maps/mapgenerator/FileSystemTileCache", DoNotGenerateAcw=true)]
@@ -100,6 +100,18 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 				} finally {
 				}
 			}
+			[Register ("setCapacity", "(I)V", "GetSetCapacity_IHandler")]
+			set {
+				if (id_setCapacity_I == IntPtr.Zero)
+					id_setCapacity_I = JNIEnv.GetMethodID (class_ref, "setCapacity", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCapacity_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCapacity", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isPersistent;
@@ -160,6 +172,18 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 				} finally {
 				}
 			}
+			[Register ("setPersistent", "(Z)V", "GetSetPersistent_ZHandler")]
+			set {
+				if (id_setPersistent_Z == IntPtr.Zero)
+					id_setPersistent_Z = JNIEnv.GetMethodID (class_ref, "setPersistent", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPersistent_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPersistent", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
@@ -201,6 +225,21 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 		static IntPtr id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
 		static IntPtr id_destroy;
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='FileSystemTileCache']/method[@name='containsKey' and count(parameter)=1]"
+		[Register ("containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z", "GetContainsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Handler")]
+		public virtual unsafe bool ContainsKey (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z"), new JValue (p0));
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='FileSystemTileCache']/method[@name='destroy' and count(parameter)=0]"
 		[Register ("destroy", "()V", "GetDestroyHandler")]
@@ -262,6 +301,36 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 		static IntPtr id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
 		static IntPtr id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_;
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='FileSystemTileCache']/method[@name='put' and count(parameter)=2]"
+		[Register ("put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V", "GetPut_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void Put (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0, global::Android.Graphics.Bitmap p1)
+		{
+			if (id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='FileSystemTileCache']/method[@name='get' and count(parameter)=1]"
+		[Register ("get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;", "GetGet_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Handler")]
+		public virtual unsafe global::Android.Graphics.Bitmap Get (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;");
+			try {
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		[global::Android.Runtime.Register ("org/mapsforge/android/maps/mapgenerator/FileSystemTileCache$ImageFileNameFilter", DoNotGenerateAcw=true)]
 		public sealed partial class ImageFileNameFilter : global::Java.Lang.Object, global::Java.IO.IFilenameFilter {

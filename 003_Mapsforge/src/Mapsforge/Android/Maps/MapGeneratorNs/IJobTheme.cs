@@ -1,10 +1,19 @@
 namespace Mapsforge.Android.Maps.MapGeneratorNs
 {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using System.IO;
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/interface[@name='JobTheme']"
+	[Register ("org/mapsforge/android/maps/mapgenerator/JobTheme", "", "Mapsforge.Android.Maps.MapGeneratorNs.IJobThemeInvoker")]
+	public partial interface IJobTheme : IJavaObject {
+
+		global::System.IO.Stream RenderThemeAsStream {
+			// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/interface[@name='JobTheme']/method[@name='getRenderThemeAsStream' and count(parameter)=0]"
+			[Register ("getRenderThemeAsStream", "()Ljava/io/InputStream;", "GetGetRenderThemeAsStreamHandler:Mapsforge.Android.Maps.MapGeneratorNs.IJobThemeInvoker, Mapsforge")] get;
+		}
+	}
+
 	[global::Android.Runtime.Register ("org/mapsforge/android/maps/mapgenerator/JobTheme", DoNotGenerateAcw=true)]
 	internal class IJobThemeInvoker : global::Java.Lang.Object, Mapsforge.Android.Maps.MapGeneratorNs.IJobTheme {
 		/// <summary>
@@ -94,7 +103,7 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 
 				// Always a virtual call, because this invoker only forwards to whatever Java class
 				// implements JobTheme.
-				return Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRenderThemeAsStream), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRenderThemeAsStream), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -2,8 +2,8 @@ using System;
 using Android.Runtime;
 namespace Mapsforge.Android.Maps.MapGeneratorNs {
 	//Metadata.xml XPath interface reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/interface[@name='TileCache']"
-	[Register ("org/mapsforge/android/maps/mapgenerator/TileCache", DoNotGenerateAcw=true)]
-	internal interface ITileCache : IJavaObject {
+	[Register ("org/mapsforge/android/maps/mapgenerator/TileCache", "", "Mapsforge.Android.Maps.MapGeneratorNs.ITileCacheInvoker")]
+	public interface ITileCache : IJavaObject, IDisposable {
 
 		/// <summary>
 		///   <para>Returns the capacity of the cache.</para>
@@ -186,6 +186,11 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 					id_getCapacity = JNIEnv.GetMethodID (class_ref, "getCapacity", "()I");
 				return JNIEnv.CallIntMethod (Handle, id_getCapacity);
 			}
+			set {
+				if (id_setCapacity_I == IntPtr.Zero)
+					id_setCapacity_I = JNIEnv.GetMethodID (class_ref, "setCapacity", "(I)V");
+				JNIEnv.CallVoidMethod (Handle, id_setCapacity_I, new JValue (value));
+			}
 		}
 
 		static Delegate cb_isPersistent;
@@ -224,6 +229,11 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 					id_isPersistent = JNIEnv.GetMethodID (class_ref, "isPersistent", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isPersistent);
 			}
+			set {
+				if (id_setPersistent_Z == IntPtr.Zero)
+					id_setPersistent_Z = JNIEnv.GetMethodID (class_ref, "setPersistent", "(Z)V");
+				JNIEnv.CallVoidMethod (Handle, id_setPersistent_Z, new JValue (value));
+			}
 		}
 
 		static Delegate cb_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
@@ -245,6 +255,12 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 		}
 
 		IntPtr id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
+		public bool ContainsKey (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0));
+		}
 		static Delegate cb_destroy;
 		static Delegate GetDestroyHandler ()
 		{
@@ -288,6 +304,12 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 		}
 
 		IntPtr id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
+		public global::Android.Graphics.Bitmap Get (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;");
+			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
 		static Delegate cb_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_;
 		static Delegate GetPut_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_Handler ()
 		{
@@ -307,5 +329,11 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 		}
 
 		IntPtr id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_;
+		public void Put (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0, global::Android.Graphics.Bitmap p1)
+		{
+			if (id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V");
+			JNIEnv.CallVoidMethod (Handle, id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_, new JValue (p0), new JValue (p1));
+		}
 	}
 }

@@ -124,5 +124,19 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 			return __ret;
 		}
 
+		[Register ("compareTo", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)I", "GetCompareTo_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Handler")]
+		public virtual unsafe int CompareTo (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_compareTo_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_compareTo_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)I");
+			try {
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod  (Handle, id_compareTo_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)I"), new JValue (p0));
+			} finally {
+			}
+		}
+
 	}
 }

@@ -111,6 +111,18 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 				} finally {
 				}
 			}
+			[Register ("setCapacity", "(I)V", "GetSetCapacity_IHandler")]
+			set {
+				if (id_setCapacity_I == IntPtr.Zero)
+					id_setCapacity_I = JNIEnv.GetMethodID (class_ref, "setCapacity", "(I)V");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setCapacity_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCapacity", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
  
 		static Delegate cb_isPersistent;
@@ -161,6 +173,18 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 				} finally {
 				}
 			}
+			[Register ("setPersistent", "(Z)V", "GetSetPersistent_ZHandler")]
+			set {
+				if (id_setPersistent_Z == IntPtr.Zero)
+					id_setPersistent_Z = JNIEnv.GetMethodID (class_ref, "setPersistent", "(Z)V");
+				try {
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setPersistent_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPersistent", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
  
 		static Delegate cb_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
@@ -184,6 +208,21 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 #pragma warning restore 0169
  
 		static IntPtr id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
+ 
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='InMemoryTileCache']/method[@name='containsKey' and count(parameter)=1]"
+		[Register ("containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z", "GetContainsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Handler")]
+		public virtual unsafe bool ContainsKey (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_containsKey_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "containsKey", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Z"), new JValue (p0));
+			} finally {
+			}
+		}
  
 		static Delegate cb_destroy;
 #pragma warning disable 0169
@@ -243,6 +282,21 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
  
 		static IntPtr id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
  
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='InMemoryTileCache']/method[@name='get' and count(parameter)=1]"
+		[Register ("get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;", "GetGet_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Handler")]
+		public virtual unsafe global::Android.Graphics.Bitmap Get (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_get_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)Landroid/graphics/Bitmap;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+ 
 		static Delegate cb_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_;
 #pragma warning disable 0169
 		static Delegate GetPut_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_Handler ()
@@ -262,6 +316,21 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 #pragma warning restore 0169
  
 		static IntPtr id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_;
+ 
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator']/class[@name='InMemoryTileCache']/method[@name='put' and count(parameter)=2]"
+		[Register ("put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V", "GetPut_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void Put (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0, global::Android.Graphics.Bitmap p1)
+		{
+			if (id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_put_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Landroid_graphics_Bitmap_, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;Landroid/graphics/Bitmap;)V"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
 	}
  
 	[global::Android.Runtime.Register ("org/mapsforge/android/maps/mapgenerator/JobParameters", DoNotGenerateAcw=true)]
@@ -420,6 +489,19 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 #pragma warning restore 0169
  
 		static IntPtr id_addJob_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_;
+		[Register ("addJob", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)V", "GetAddJob_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_Handler")]
+		public virtual unsafe void AddJob (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0)
+		{
+			if (id_addJob_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ == IntPtr.Zero)
+				id_addJob_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_ = JNIEnv.GetMethodID (class_ref, "addJob", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)V");
+			try {
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_addJob_Lorg_mapsforge_android_maps_mapgenerator_MapGeneratorJob_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addJob", "(Lorg/mapsforge/android/maps/mapgenerator/MapGeneratorJob;)V"), new JValue (p0));
+			} finally {
+			}
+		}
  
 		static Delegate cb_clear;
 #pragma warning disable 0169

@@ -181,6 +181,18 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			__this.Add (p0, (Java.Lang.Object) p1);
 		}
 
+		[global::Android.Runtime.Register ("add", "(ILorg/mapsforge/android/maps/overlay/Overlay;)V", "GetAdd_ILorg_mapsforge_android_maps_overlay_Overlay_Handler")]
+		public virtual void Add (int p0, Java.Lang.Object p1)
+		{
+			if (id_add_ILorg_mapsforge_android_maps_overlay_Overlay_ == IntPtr.Zero)
+				id_add_ILorg_mapsforge_android_maps_overlay_Overlay_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "add", "(ILorg/mapsforge/android/maps/overlay/Overlay;)V");
+
+			if (GetType () == ThresholdType)
+				global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_add_ILorg_mapsforge_android_maps_overlay_Overlay_, new JValue (p0), new JValue (p1));
+			else
+				global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "add", "(ILorg/mapsforge/android/maps/overlay/Overlay;)V"), new JValue (p0), new JValue (p1));
+		}
+
 		static Delegate GetAdd_Lorg_mapsforge_android_maps_overlay_Overlay_Handler ()
 		{
 			if (cb_add_Lorg_mapsforge_android_maps_overlay_Overlay_ == null)
@@ -195,6 +207,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			// Java receives the boolean from the managed Add as its own return value.
 			bool __ret = __this.Add ((Java.Lang.Object) p0);
 			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("add", "(Lorg/mapsforge/android/maps/overlay/Overlay;)Z", "GetAdd_Lorg_mapsforge_android_maps_overlay_Overlay_Handler")]
+		public virtual bool Add (Java.Lang.Object p0)
+		{
+			if (id_add_Lorg_mapsforge_android_maps_overlay_Overlay_ == IntPtr.Zero)
+				id_add_Lorg_mapsforge_android_maps_overlay_Overlay_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "add", "(Lorg/mapsforge/android/maps/overlay/Overlay;)Z");
+
+			if (GetType () == ThresholdType)
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_add_Lorg_mapsforge_android_maps_overlay_Overlay_, new JValue (p0));
+			return global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "add", "(Lorg/mapsforge/android/maps/overlay/Overlay;)Z"), new JValue (p0));
 		}
 
 		static Delegate GetAddAll_ILjava_util_Collection_Handler ()
@@ -214,6 +237,22 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return __ret;
 		}
 
+		[global::Android.Runtime.Register ("addAll", "(ILjava/util/Collection;)Z", "GetAddAll_ILjava_util_Collection_Handler")]
+		public virtual bool AddAll (int p0, ICollection<Overlay> p1)
+		{
+			if (id_addAll_ILjava_util_Collection_ == IntPtr.Zero)
+				id_addAll_ILjava_util_Collection_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "addAll", "(ILjava/util/Collection;)Z");
+
+			IntPtr native_p1 = global::Android.Runtime.JavaCollection<Overlay>.ToLocalJniHandle (p1);
+			bool __ret;
+			if (GetType () == ThresholdType)
+				__ret = global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_addAll_ILjava_util_Collection_, new JValue (p0), new JValue (native_p1));
+			else
+				__ret = global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "addAll", "(ILjava/util/Collection;)Z"), new JValue (p0), new JValue (native_p1));
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
+			return __ret;
+		}
+
 		static Delegate GetAddAll_Ljava_util_Collection_Handler ()
 		{
 			if (cb_addAll_Ljava_util_Collection_ == null)
@@ -226,6 +265,22 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			OverlayList __this = Java.Lang.Object.GetObject<OverlayList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			ICollection<Overlay> p0 = global::Android.Runtime.JavaCollection<Overlay>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddAll (p0);
+			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("addAll", "(Ljava/util/Collection;)Z", "GetAddAll_Ljava_util_Collection_Handler")]
+		public virtual bool AddAll (ICollection<Overlay> p0)
+		{
+			if (id_addAll_Ljava_util_Collection_ == IntPtr.Zero)
+				id_addAll_Ljava_util_Collection_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "addAll", "(Ljava/util/Collection;)Z");
+
+			IntPtr native_p0 = global::Android.Runtime.JavaCollection<Overlay>.ToLocalJniHandle (p0);
+			bool __ret;
+			if (GetType () == ThresholdType)
+				__ret = global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_addAll_Ljava_util_Collection_, new JValue (native_p0));
+			else
+				__ret = global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "addAll", "(Ljava/util/Collection;)Z"), new JValue (native_p0));
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
@@ -272,6 +327,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return __ret;
 		}
 
+		[global::Android.Runtime.Register ("contains", "(Ljava/lang/Object;)Z", "GetContains_Ljava_lang_Object_Handler")]
+		public virtual bool Contains (Java.Lang.Object p0)
+		{
+			if (id_contains_Ljava_lang_Object_ == IntPtr.Zero)
+				id_contains_Ljava_lang_Object_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/Object;)Z");
+
+			if (GetType () == ThresholdType)
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_Object_, new JValue (p0));
+			return global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "contains", "(Ljava/lang/Object;)Z"), new JValue (p0));
+		}
+
 		static Delegate GetContainsAll_Ljava_util_Collection_Handler ()
 		{
 			if (cb_containsAll_Ljava_util_Collection_ == null)
@@ -284,6 +350,22 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			OverlayList __this = Java.Lang.Object.GetObject<OverlayList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			ICollection<object> p0 = global::Android.Runtime.JavaCollection<object>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.ContainsAll (p0);
+			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("containsAll", "(Ljava/util/Collection;)Z", "GetContainsAll_Ljava_util_Collection_Handler")]
+		public virtual bool ContainsAll (ICollection<object> p0)
+		{
+			if (id_containsAll_Ljava_util_Collection_ == IntPtr.Zero)
+				id_containsAll_Ljava_util_Collection_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "containsAll", "(Ljava/util/Collection;)Z");
+
+			IntPtr native_p0 = global::Android.Runtime.JavaCollection<object>.ToLocalJniHandle (p0);
+			bool __ret;
+			if (GetType () == ThresholdType)
+				__ret = global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_containsAll_Ljava_util_Collection_, new JValue (native_p0));
+			else
+				__ret = global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "containsAll", "(Ljava/util/Collection;)Z"), new JValue (native_p0));
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
@@ -302,6 +384,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Get (p0));
 		}
 
+		[global::Android.Runtime.Register ("get", "(I)Lorg/mapsforge/android/maps/overlay/Overlay;", "GetGet_IHandler")]
+		public virtual Overlay Get (int p0)
+		{
+			if (id_get_I == IntPtr.Zero)
+				id_get_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "get", "(I)Lorg/mapsforge/android/maps/overlay/Overlay;");
+
+			if (GetType () == ThresholdType)
+				return Java.Lang.Object.GetObject<Overlay> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_get_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<Overlay> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "get", "(I)Lorg/mapsforge/android/maps/overlay/Overlay;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate GetIndexOf_Ljava_lang_Object_Handler ()
 		{
 			if (cb_indexOf_Ljava_lang_Object_ == null)
@@ -315,6 +408,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			Java.Lang.Object p0 = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.IndexOf (p0);
 			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("indexOf", "(Ljava/lang/Object;)I", "GetIndexOf_Ljava_lang_Object_Handler")]
+		public virtual int IndexOf (Java.Lang.Object p0)
+		{
+			if (id_indexOf_Ljava_lang_Object_ == IntPtr.Zero)
+				id_indexOf_Ljava_lang_Object_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "indexOf", "(Ljava/lang/Object;)I");
+
+			if (GetType () == ThresholdType)
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_indexOf_Ljava_lang_Object_, new JValue (p0));
+			return global::Android.Runtime.JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "indexOf", "(Ljava/lang/Object;)I"), new JValue (p0));
 		}
 
 		static Delegate GetIteratorHandler ()
@@ -362,6 +466,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return __ret;
 		}
 
+		[global::Android.Runtime.Register ("lastIndexOf", "(Ljava/lang/Object;)I", "GetLastIndexOf_Ljava_lang_Object_Handler")]
+		public virtual int LastIndexOf (Java.Lang.Object p0)
+		{
+			if (id_lastIndexOf_Ljava_lang_Object_ == IntPtr.Zero)
+				id_lastIndexOf_Ljava_lang_Object_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "lastIndexOf", "(Ljava/lang/Object;)I");
+
+			if (GetType () == ThresholdType)
+				return global::Android.Runtime.JNIEnv.CallIntMethod (Handle, id_lastIndexOf_Ljava_lang_Object_, new JValue (p0));
+			return global::Android.Runtime.JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "lastIndexOf", "(Ljava/lang/Object;)I"), new JValue (p0));
+		}
+
 		static Delegate GetListIteratorHandler ()
 		{
 			if (cb_listIterator == null)
@@ -399,6 +514,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ListIterator (p0));
 		}
 
+		[global::Android.Runtime.Register ("listIterator", "(I)Ljava/util/ListIterator;", "GetListIterator_IHandler")]
+		public virtual global::Java.Util.IListIterator ListIterator (int p0)
+		{
+			if (id_listIterator_I == IntPtr.Zero)
+				id_listIterator_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "listIterator", "(I)Ljava/util/ListIterator;");
+
+			if (GetType () == ThresholdType)
+				return Java.Lang.Object.GetObject<global::Java.Util.IListIterator> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_listIterator_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<global::Java.Util.IListIterator> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "listIterator", "(I)Ljava/util/ListIterator;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate GetRemove_IHandler ()
 		{
 			if (cb_remove_I == null)
@@ -412,6 +538,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			// This method removes by index and returns the removed element to Java as a local
 			// reference. The overload below removes by object and returns only a boolean.
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Remove (p0));
+		}
+
+		[global::Android.Runtime.Register ("remove", "(I)Lorg/mapsforge/android/maps/overlay/Overlay;", "GetRemove_IHandler")]
+		public virtual Overlay Remove (int p0)
+		{
+			if (id_remove_I == IntPtr.Zero)
+				id_remove_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "remove", "(I)Lorg/mapsforge/android/maps/overlay/Overlay;");
+
+			if (GetType () == ThresholdType)
+				return Java.Lang.Object.GetObject<Overlay> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_remove_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<Overlay> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "remove", "(I)Lorg/mapsforge/android/maps/overlay/Overlay;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetRemove_Ljava_lang_Object_Handler ()
@@ -429,6 +566,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return __ret;
 		}
 
+		[global::Android.Runtime.Register ("remove", "(Ljava/lang/Object;)Z", "GetRemove_Ljava_lang_Object_Handler")]
+		public virtual bool Remove (Java.Lang.Object p0)
+		{
+			if (id_remove_Ljava_lang_Object_ == IntPtr.Zero)
+				id_remove_Ljava_lang_Object_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Object;)Z");
+
+			if (GetType () == ThresholdType)
+				return global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_remove_Ljava_lang_Object_, new JValue (p0));
+			return global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Object;)Z"), new JValue (p0));
+		}
+
 		static Delegate GetRemoveAll_Ljava_util_Collection_Handler ()
 		{
 			if (cb_removeAll_Ljava_util_Collection_ == null)
@@ -441,6 +589,22 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			OverlayList __this = Java.Lang.Object.GetObject<OverlayList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			ICollection<object> p0 = global::Android.Runtime.JavaCollection<object>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.RemoveAll (p0);
+			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("removeAll", "(Ljava/util/Collection;)Z", "GetRemoveAll_Ljava_util_Collection_Handler")]
+		public virtual bool RemoveAll (ICollection<object> p0)
+		{
+			if (id_removeAll_Ljava_util_Collection_ == IntPtr.Zero)
+				id_removeAll_Ljava_util_Collection_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "removeAll", "(Ljava/util/Collection;)Z");
+
+			IntPtr native_p0 = global::Android.Runtime.JavaCollection<object>.ToLocalJniHandle (p0);
+			bool __ret;
+			if (GetType () == ThresholdType)
+				__ret = global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_removeAll_Ljava_util_Collection_, new JValue (native_p0));
+			else
+				__ret = global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "removeAll", "(Ljava/util/Collection;)Z"), new JValue (native_p0));
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
@@ -459,6 +623,22 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			return __ret;
 		}
 
+		[global::Android.Runtime.Register ("retainAll", "(Ljava/util/Collection;)Z", "GetRetainAll_Ljava_util_Collection_Handler")]
+		public virtual bool RetainAll (ICollection<object> p0)
+		{
+			if (id_retainAll_Ljava_util_Collection_ == IntPtr.Zero)
+				id_retainAll_Ljava_util_Collection_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "retainAll", "(Ljava/util/Collection;)Z");
+
+			IntPtr native_p0 = global::Android.Runtime.JavaCollection<object>.ToLocalJniHandle (p0);
+			bool __ret;
+			if (GetType () == ThresholdType)
+				__ret = global::Android.Runtime.JNIEnv.CallBooleanMethod (Handle, id_retainAll_Ljava_util_Collection_, new JValue (native_p0));
+			else
+				__ret = global::Android.Runtime.JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "retainAll", "(Ljava/util/Collection;)Z"), new JValue (native_p0));
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
+
 		static Delegate GetSet_ILorg_mapsforge_android_maps_overlay_Overlay_Handler ()
 		{
 			if (cb_set_ILorg_mapsforge_android_maps_overlay_Overlay_ == null)
@@ -474,6 +654,17 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			// reference.
 			IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Set (p0, p1));
 			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("set", "(ILorg/mapsforge/android/maps/overlay/Overlay;)Lorg/mapsforge/android/maps/overlay/Overlay;", "GetSet_ILorg_mapsforge_android_maps_overlay_Overlay_Handler")]
+		public virtual Overlay Set (int p0, Overlay p1)
+		{
+			if (id_set_ILorg_mapsforge_android_maps_overlay_Overlay_ == IntPtr.Zero)
+				id_set_ILorg_mapsforge_android_maps_overlay_Overlay_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "set", "(ILorg/mapsforge/android/maps/overlay/Overlay;)Lorg/mapsforge/android/maps/overlay/Overlay;");
+
+			if (GetType () == ThresholdType)
+				return Java.Lang.Object.GetObject<Overlay> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_set_ILorg_mapsforge_android_maps_overlay_Overlay_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			return Java.Lang.Object.GetObject<Overlay> (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "set", "(ILorg/mapsforge/android/maps/overlay/Overlay;)Lorg/mapsforge/android/maps/overlay/Overlay;"), new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetSizeHandler ()
@@ -550,6 +741,24 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			// is nothing to copy.
 			if (p0 != null)
 				global::Android.Runtime.JNIEnv.CopyArray<Java.Lang.Object> (p0, native_p0);
+			return __ret;
+		}
+
+		[global::Android.Runtime.Register ("toArray", "([Ljava/lang/Object;)[Ljava/lang/Object;", "GetToArray_arrayLjava_lang_Object_Handler")]
+		public virtual Java.Lang.Object[] ToArray (Java.Lang.Object[] p0)
+		{
+			if (id_toArray_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_toArray_arrayLjava_lang_Object_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "toArray", "([Ljava/lang/Object;)[Ljava/lang/Object;");
+
+			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewArray<Java.Lang.Object> (p0);
+			Java.Lang.Object[] __ret;
+			if (GetType () == ThresholdType)
+				__ret = (Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_toArray_arrayLjava_lang_Object_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
+			else
+				__ret = (Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (global::Android.Runtime.JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, global::Android.Runtime.JNIEnv.GetMethodID (ThresholdClass, "toArray", "([Ljava/lang/Object;)[Ljava/lang/Object;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
+			if (p0 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 	}

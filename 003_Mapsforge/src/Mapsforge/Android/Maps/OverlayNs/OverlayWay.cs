@@ -230,5 +230,38 @@ namespace Mapsforge.Android.Maps.OverlayNs {
 
 		static IntPtr id_setPaint_Landroid_graphics_Paint_Landroid_graphics_Paint_;
 		static IntPtr id_setWayNodes_arrayarrayLorg_mapsforge_core_GeoPoint_;
+
+		[Register ("setPaint", "(Landroid/graphics/Paint;Landroid/graphics/Paint;)V", "GetSetPaint_Landroid_graphics_Paint_Landroid_graphics_Paint_Handler")]
+		public virtual unsafe void SetPaint (global::Android.Graphics.Paint p0, global::Android.Graphics.Paint p1)
+		{
+			if (id_setPaint_Landroid_graphics_Paint_Landroid_graphics_Paint_ == IntPtr.Zero)
+				id_setPaint_Landroid_graphics_Paint_Landroid_graphics_Paint_ = JNIEnv.GetMethodID (class_ref, "setPaint", "(Landroid/graphics/Paint;Landroid/graphics/Paint;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPaint_Landroid_graphics_Paint_Landroid_graphics_Paint_, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPaint", "(Landroid/graphics/Paint;Landroid/graphics/Paint;)V"), new JValue (p0), new JValue (p1));
+			} finally {
+			}
+		}
+
+		[Register ("setWayNodes", "([[Lorg/mapsforge/core/GeoPoint;)V", "GetSetWayNodes_arrayarrayLorg_mapsforge_core_GeoPoint_Handler")]
+		public virtual unsafe void SetWayNodes (global::Org.Mapsforge.Core.GeoPoint[][] p0)
+		{
+			if (id_setWayNodes_arrayarrayLorg_mapsforge_core_GeoPoint_ == IntPtr.Zero)
+				id_setWayNodes_arrayarrayLorg_mapsforge_core_GeoPoint_ = JNIEnv.GetMethodID (class_ref, "setWayNodes", "([[Lorg/mapsforge/core/GeoPoint;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setWayNodes_arrayarrayLorg_mapsforge_core_GeoPoint_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWayNodes", "([[Lorg/mapsforge/core/GeoPoint;)V"), new JValue (native_p0));
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 	}
 }

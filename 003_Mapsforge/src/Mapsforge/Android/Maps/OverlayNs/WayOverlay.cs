@@ -136,6 +136,17 @@ namespace Mapsforge.Android.Maps.OverlayNs {
 		static IntPtr id_createWay_I;
 		static IntPtr id_size;
 
+		[Register ("createWay", "(I)Lorg/mapsforge/android/maps/overlay/OverlayWay;", "GetCreateWay_IHandler")]
+		protected override unsafe global::Java.Lang.Object CreateWay (int p0)
+		{
+			if (id_createWay_I == IntPtr.Zero)
+				id_createWay_I = JNIEnv.GetMethodID (class_ref, "createWay", "(I)Lorg/mapsforge/android/maps/overlay/OverlayWay;");
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_createWay_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		[Register ("size", "()I", "GetSizeHandler")]
 		public override unsafe int Size ()
 		{

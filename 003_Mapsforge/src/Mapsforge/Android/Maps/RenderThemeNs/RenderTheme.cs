@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Io;
+using Java.IO;
 
 namespace Mapsforge.Android.Maps.RenderThemeNs {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.android.maps.rendertheme']/class[@name='RenderTheme']"
@@ -186,6 +186,21 @@ namespace Mapsforge.Android.Maps.RenderThemeNs {
 #pragma warning restore 0169
 
 		static IntPtr id_matchClosedWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B;
+		[Register ("matchClosedWay", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V", "GetMatchClosedWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_BHandler")]
+		public virtual unsafe void MatchClosedWay (global::Mapsforge.Android.Maps.RenderThemeNs.IRenderCallback p0, IList<global::Org.Mapsforge.Core.Tag> p1, sbyte p2)
+		{
+			if (id_matchClosedWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B == IntPtr.Zero)
+				id_matchClosedWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B = JNIEnv.GetMethodID (class_ref, "matchClosedWay", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Org.Mapsforge.Core.Tag>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_matchClosedWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B, new JValue (p0), new JValue (native_p1), new JValue (p2));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matchClosedWay", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V"), new JValue (p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_matchLinearWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B;
 #pragma warning disable 0169
@@ -210,6 +225,21 @@ namespace Mapsforge.Android.Maps.RenderThemeNs {
 #pragma warning restore 0169
 
 		static IntPtr id_matchLinearWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B;
+		[Register ("matchLinearWay", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V", "GetMatchLinearWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_BHandler")]
+		public virtual unsafe void MatchLinearWay (global::Mapsforge.Android.Maps.RenderThemeNs.IRenderCallback p0, IList<global::Org.Mapsforge.Core.Tag> p1, sbyte p2)
+		{
+			if (id_matchLinearWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B == IntPtr.Zero)
+				id_matchLinearWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B = JNIEnv.GetMethodID (class_ref, "matchLinearWay", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Org.Mapsforge.Core.Tag>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_matchLinearWay_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B, new JValue (p0), new JValue (native_p1), new JValue (p2));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matchLinearWay", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V"), new JValue (p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_matchNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B;
 #pragma warning disable 0169
@@ -234,6 +264,21 @@ namespace Mapsforge.Android.Maps.RenderThemeNs {
 #pragma warning restore 0169
 
 		static IntPtr id_matchNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B;
+		[Register ("matchNode", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V", "GetMatchNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_BHandler")]
+		public virtual unsafe void MatchNode (global::Mapsforge.Android.Maps.RenderThemeNs.IRenderCallback p0, IList<global::Org.Mapsforge.Core.Tag> p1, sbyte p2)
+		{
+			if (id_matchNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B == IntPtr.Zero)
+				id_matchNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B = JNIEnv.GetMethodID (class_ref, "matchNode", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Org.Mapsforge.Core.Tag>.ToLocalJniHandle (p1);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_matchNode_Lorg_mapsforge_android_maps_rendertheme_RenderCallback_Ljava_util_List_B, new JValue (p0), new JValue (native_p1), new JValue (p2));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "matchNode", "(Lorg/mapsforge/android/maps/rendertheme/RenderCallback;Ljava/util/List;B)V"), new JValue (p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		/// <summary>
 		/// The cached delegate lets Java dispatch scaleStrokeWidth to a managed override.

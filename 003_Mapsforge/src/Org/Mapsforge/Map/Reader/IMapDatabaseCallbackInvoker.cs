@@ -87,6 +87,15 @@ namespace Org.Mapsforge.Map.Reader {
 			__this.RenderPointOfInterest (p0, p1, p2, p3);
 		}
 
+		public void RenderPointOfInterest (sbyte p0, int p1, int p2, global::System.Collections.Generic.IList<global::Org.Mapsforge.Core.Tag> p3)
+		{
+			if (id_renderPointOfInterest_BIILjava_util_List_ == IntPtr.Zero)
+				id_renderPointOfInterest_BIILjava_util_List_ = JNIEnv.GetMethodID (class_ref, "renderPointOfInterest", "(BIILjava/util/List;)V");
+			IntPtr native_p3 = global::Android.Runtime.JavaList<global::Org.Mapsforge.Core.Tag>.ToLocalJniHandle (p3);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_renderPointOfInterest_BIILjava_util_List_, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (native_p3));
+			JNIEnv.DeleteLocalRef (native_p3);
+		}
+
 		static Delegate GetRenderWaterBackgroundHandler ()
 		{
 			if (cb_renderWaterBackground == null)
@@ -131,6 +140,26 @@ namespace Org.Mapsforge.Map.Reader {
 				JNIEnv.CopyArray (p1, native_p1);
 			if (p3 != null)
 				JNIEnv.CopyArray (p3, native_p3);
+		}
+
+		public void RenderWay (sbyte p0, float[] p1, global::System.Collections.Generic.IList<global::Org.Mapsforge.Core.Tag> p2, float[][] p3)
+		{
+			if (id_renderWay_BarrayFLjava_util_List_arrayarrayF == IntPtr.Zero)
+				id_renderWay_BarrayFLjava_util_List_arrayarrayF = JNIEnv.GetMethodID (class_ref, "renderWay", "(B[FLjava/util/List;[[F)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::Org.Mapsforge.Core.Tag>.ToLocalJniHandle (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_renderWay_BarrayFLjava_util_List_arrayarrayF, new JValue (p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3));
+			// Java may have changed the coordinates, so they are copied back.
+			if (p1 != null) {
+				JNIEnv.CopyArray (native_p1, p1);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+			JNIEnv.DeleteLocalRef (native_p2);
+			if (p3 != null) {
+				JNIEnv.CopyArray (native_p3, p3);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 	}
 }

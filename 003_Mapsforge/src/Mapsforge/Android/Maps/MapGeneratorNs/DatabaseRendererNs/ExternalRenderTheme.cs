@@ -1,7 +1,7 @@
 namespace Mapsforge.Android.Maps.MapGeneratorNs.DatabaseRendererNs
 {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 	using System.IO;
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.mapsforge.android.maps.mapgenerator.databaserenderer']/class[@name='ExternalRenderTheme']"
@@ -79,9 +79,9 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs.DatabaseRendererNs
 					// so the Java base method runs instead of re-entering the managed override and
 					// recursing.
 					if (GetType () == ThresholdType)
-						return Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRenderThemeAsStream), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getRenderThemeAsStream), JniHandleOwnership.TransferLocalRef);
 					else
-						return Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRenderThemeAsStream", "()Ljava/io/InputStream;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRenderThemeAsStream", "()Ljava/io/InputStream;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
