@@ -9,6 +9,8 @@ using Android.Graphics.Drawables;
 using Android.Graphics;
 using Android.Gms.Analytics;
 using Android.Gms.Analytics.HitBuilders;
+using Zalrania.BL;
+using Zalrania.DAL;
 
 namespace Zalrania
 {
@@ -152,6 +154,24 @@ namespace Zalrania
 			{
 				this.LinLocatie.Visibility = ViewStates.Gone;
 			}
+		}
+		
+		/// <summary>
+		/// Shows on the Img_Favoriet image whether the item is a favourite; a tap adds or removes it.
+		/// </summary>
+		protected void SetFavoriet(int id, FavoriteType type, string name)
+		{
+			ImageView imgFavoriet = FindViewById<ImageView>(Resource.Id.Img_Favoriet);
+			Action toon = () => imgFavoriet.SetImageResource(DataManager.IsFavorite(id, type) ? Resource.Drawable.ico_favoriet_actief : Resource.Drawable.ico_favoriet_nietactief);
+			toon();
+			imgFavoriet.Click += delegate
+			{
+				if (DataManager.IsFavorite(id, type))
+					DataManager.DeleteFavorite(id, type);
+				else
+					DataManager.SaveFavorite(new Favorite() { id = id, type = (int)type, name = name });
+				toon();
+			};
 		}
 		
 		private void clickLocatie(object sender, EventArgs e) 

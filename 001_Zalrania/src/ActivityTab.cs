@@ -17,10 +17,8 @@ using Android.Gms.Analytics;
 using Android.Gms.Common.Apis;
 
 using Zalrania.Adapters;
-using Zalrania.Translation;
 using Zalrania.BL;
 using Zalrania.DAL;
-using Zalrania.Helpers;
 
 using ZXing.Mobile;
 
@@ -169,7 +167,7 @@ namespace Zalrania
 				{
 					Intent detailIntent = new Intent();
 					detailIntent.SetClass(this, typeof(HotspotsDetail));
-					detailIntent.PutExtra("pagina_id", page.id);
+					detailIntent.PutExtra("page_id", page.id);
 					RunOnUiThread (() => StartActivity (detailIntent));
 				}
 				else

@@ -76,7 +76,7 @@ namespace Zalrania
 													
 										// Images open in Media_image; any other media type is
 										// handed to the system as a VIEW intent on its path.
-										if(lstMedia [args.Position].mediatype == MediaType.Image)
+										if(lstMedia [args.Position].mediatype == MediaType.Afbeelding)
 										{
 											Intent intent = new Intent(a, typeof(Media_image));
 											intent.PutExtra("media_path", lstMedia [args.Position].path);

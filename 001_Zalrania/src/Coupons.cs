@@ -11,7 +11,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using Zalrania.Translation;
 using Zalrania.BL;
 using Zalrania.Adapters;
 

@@ -124,19 +124,19 @@ namespace Zalrania
 			Intent intent = new Intent();			
 			switch (type)
 			{				
-				case FavoriteType.Agenda:
+				case FavoriteType.Calendar:
 					intent.SetClass(this, typeof(AgendaDetail));
 					intent.PutExtra("agenda_id", this.listadapterFavorieten.Items[e.Position].id);
 					StartActivity(intent);
 					break;
 					
-				case FavoriteType.Hotspots:
+				case FavoriteType.Page:
 					intent.SetClass(this, typeof(HotspotsDetail));
 					intent.PutExtra("page_id", this.listadapterFavorieten.Items[e.Position].id);
 					StartActivity(intent);
 					break;
 					
-				case FavoriteType.Coupons:
+				case FavoriteType.Coupon:
 					intent.SetClass(this, typeof(CouponsDetail));
 					intent.PutExtra("coupon_id", this.listadapterFavorieten.Items[e.Position].id);
 					StartActivity(intent);

@@ -130,7 +130,7 @@ namespace Zalrania
 			txtAgenda = FindViewById<TextView>(Resource.Id.lbl_home_agenda);
 			txtAgendaSliderTitel = FindViewById<TextView>(Resource.Id.lbl_home_agenda_slider_titel);
 
-			catZienDoen = DataManager.GetCategorie(CategorieType.Hotspots);
+			catZienDoen = DataManager.GetCategorie(CategorieType.ZienEnDoen);
 			FindViewById<TextView>(Resource.Id.lbl_zien_doen).Text = catZienDoen.name;
 			txtZienDoen.Text = catZienDoen.name;
 
@@ -142,7 +142,7 @@ namespace Zalrania
 			FindViewById<TextView>(Resource.Id.lbl_vervoer).Text = catVervoer.name;
 			txtVervoer.Text = catVervoer.name;
 
-			catEtenDrinken = DataManager.GetCategorie(CategorieType.EtenDrinken);
+			catEtenDrinken = DataManager.GetCategorie(CategorieType.EtenEnDrinken);
 			FindViewById<TextView>(Resource.Id.lbl_eten_drinken).Text = catEtenDrinken.name;
 			txtEtenDrinken.Text = catEtenDrinken.name;
 
@@ -246,7 +246,7 @@ namespace Zalrania
 			intent.SetClass(this, typeof(HotspotsCategorie));
 			// One category screen serves four tiles; the category enum is passed as an int under
 			// "cat_type".
-			intent.PutExtra("cat_type", (int)CategorieType.Hotspots);
+			intent.PutExtra("cat_type", (int)CategorieType.ZienEnDoen);
 			StartActivity(intent);
 
 
@@ -256,7 +256,7 @@ namespace Zalrania
 		{
 			Intent intent = new Intent();
 			intent.SetClass(this, typeof(HotspotsCategorie));
-			intent.PutExtra("cat_type", (int)CategorieType.EtenDrinken);
+			intent.PutExtra("cat_type", (int)CategorieType.EtenEnDrinken);
 			StartActivity(intent);
 		}
 

@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Widget;
 using Android.OS;
 using Zalrania.DAL;
-using Zalrania.DAL.Extensions;
 using Math = System.Math;
 using Encoding = System.Text.Encoding;
 using File = Java.IO.File;

@@ -1,5 +1,4 @@
 using Android.App;
-using Zalrania.Helpers;
 
 namespace Zalrania
 {

@@ -83,6 +83,10 @@ namespace Zalrania
 		
 		public class Color
 		{
+			public const int basedarkblue = 2131034154;
+			public const int basegrey = 2131034155;
+			public const int basered = 2131034156;
+			public const int basewhite = 2131034157;
 			public const int black = 2131034123;
 			public const int blue = 2131034132;
 			public const int blue_pressed = 2131034133;
@@ -255,6 +259,9 @@ namespace Zalrania
 			public const int tabbar_home_actief = 2130837592;
 			public const int tabbar_home_onactief = 2130837593;
 			public const int tabbar_qrreader = 2130837594;
+			public const int topbalk_edit_favorieten = 2130837596;
+			public const int topbalk_favorieten = 2130837597;
+			public const int ZalraniaMapMarker = 2130837595;
 			
 			static Drawable()
 			{
@@ -268,10 +275,41 @@ namespace Zalrania
 		
 		public class Id
 		{
+			public const int afvaarten_imgselectorLinks = 2131427458;
+			public const int afvaarten_imgselectorRechts = 2131427459;
+			public const int afvaarten_Selector = 2131427457;
 			public const int Btn_Extra_Afvaarten = 2131427439;
+			public const int btn_home_agenda = 2131427460;
+			public const int btn_home_eten_drinken = 2131427461;
+			public const int btn_home_telefoon = 2131427462;
+			public const int btn_home_vervoer = 2131427463;
+			public const int btn_home_weer = 2131427464;
+			public const int btn_home_winkelen = 2131427465;
+			public const int btn_home_zien_doen = 2131427466;
 			public const int Btn_Vaste_Afvaarten = 2131427438;
+			public const int categorie_list_item_text = 2131427467;
+			public const int coupon_detail_img = 2131427468;
+			public const int coupon_detail_txt_titel = 2131427469;
+			public const int coupon_detail_webview = 2131427470;
+			public const int emptyElement = 2131427471;
+			public const int emptyFavorites = 2131427472;
+			public const int events_header = 2131427473;
+			public const int events_overview = 2131427474;
+			public const int expandableGridView = 2131427475;
+			public const int favoritedelete = 2131427476;
 			public const int FrmSlideShow = 2131427355;
+			public const int getijden_cm = 2131427477;
+			public const int getijden_date = 2131427478;
+			public const int getijden_info = 2131427479;
+			public const int getijden_next = 2131427480;
+			public const int getijden_previous = 2131427481;
+			public const int getijden_selection = 2131427482;
+			public const int getijden_selection_label = 2131427483;
+			public const int getijden_textview = 2131427484;
+			public const int getijden_time = 2131427485;
+			public const int getijden_week = 2131427486;
 			public const int Header = 2131427369;
+			public const int HeaderTitle = 2131427455;
 			public const int Img_Afbeelding_Icoon = 2131427432;
 			public const int Img_Agenda = 2131427411;
 			public const int Img_Background = 2131427370;
@@ -284,6 +322,8 @@ namespace Zalrania
 			public const int Img_EtenDrinken = 2131427408;
 			public const int Img_Favoriet = 2131427343;
 			public const int Img_Favoriet_Icoon = 2131427435;
+			public const int img_home_item = 2131427491;
+			public const int img_home_weer = 2131427492;
 			public const int Img_Info_Icoon = 2131427430;
 			public const int Img_Locatie = 2131427345;
 			public const int Img_Pijl = 2131427351;
@@ -296,6 +336,23 @@ namespace Zalrania
 			public const int Img_Weer = 2131427394;
 			public const int Img_Winkels = 2131427414;
 			public const int Img_ZienDoen = 2131427405;
+			public const int imgDelete = 2131427487;
+			public const int imgLocatie = 2131427488;
+			public const int imgVolgendeMaand = 2131427489;
+			public const int imgVorigeMaand = 2131427490;
+			public const int info_detail_webview = 2131427493;
+			public const int lbl_eten_drinken = 2131427494;
+			public const int lbl_getijden = 2131427495;
+			public const int lbl_home_agenda = 2131427496;
+			public const int lbl_home_agenda_slider_titel = 2131427497;
+			public const int lbl_home_agenda_title = 2131427498;
+			public const int lbl_home_alert = 2131427499;
+			public const int lbl_home_alert_sub = 2131427500;
+			public const int lbl_home_weer_max = 2131427501;
+			public const int lbl_home_weer_min = 2131427502;
+			public const int lbl_vervoer = 2131427503;
+			public const int lbl_winkelen = 2131427504;
+			public const int lbl_zien_doen = 2131427505;
 			public const int Lin_Afbeelding = 2131427431;
 			public const int Lin_AfvaartSelector = 2131427371;
 			public const int Lin_Afvaarten_Buttons = 2131427437;
@@ -308,6 +365,7 @@ namespace Zalrania
 			public const int Lin_EtenDrinken = 2131427407;
 			public const int Lin_Favoriet = 2131427342;
 			public const int Lin_Getijden = 2131427424;
+			public const int lin_getijden = 2131427506;
 			public const int Lin_Info = 2131427429;
 			public const int Lin_Locatie = 2131427344;
 			public const int Lin_MaandSelector = 2131427364;
@@ -319,11 +377,24 @@ namespace Zalrania
 			public const int Lin_Weer = 2131427393;
 			public const int Lin_Winkels = 2131427413;
 			public const int Lin_ZienDoen = 2131427404;
+			public const int LinLocatie = 2131427456;
 			public const int List_Agenda = 2131427374;
 			public const int List_Coupoons = 2131427375;
 			public const int List_Favorieten = 2131427380;
 			public const int List_info = 2131427443;
+			public const int listView1 = 2131427507;
+			public const int lstAgenda = 2131427508;
+			public const int lstFavorieten = 2131427509;
+			public const int lstMenuInfo = 2131427510;
+			public const int lstoverzichtHotspotsNavigationitems = 2131427511;
+			public const int mapZalrania = 2131427512;
+			public const int media_img = 2131427513;
+			public const int media_list_item_img = 2131427514;
 			public const int Rel_Alert = 2131427419;
+			public const int rel_home_alert = 2131427515;
+			public const int root = 2131427516;
+			public const int splash_progress = 2131427517;
+			public const int splash_track = 2131427518;
 			public const int Txt_Agenda = 2131427412;
 			public const int Txt_AgendaDatum = 2131427357;
 			public const int Txt_AgendaInfo = 2131427358;
@@ -335,6 +406,7 @@ namespace Zalrania
 			public const int Txt_Evenement = 2131427349;
 			public const int Txt_Getijden = 2131427425;
 			public const int Txt_Header = 2131427341;
+			public const int txt_kaart_titel = 2131427523;
 			public const int Txt_Max_Temperatuur = 2131427422;
 			public const int Txt_Melding = 2131427363;
 			public const int Txt_Min_Temperatuur = 2131427423;
@@ -349,6 +421,12 @@ namespace Zalrania
 			public const int Txt_Wind = 2131427397;
 			public const int Txt_Winkels = 2131427415;
 			public const int Txt_ZienDoen = 2131427406;
+			public const int txtBedrijf = 2131427519;
+			public const int txtDateTime = 2131427520;
+			public const int txtDatum = 2131427521;
+			public const int txtStartPagina = 2131427522;
+			public const int view_pager = 2131427524;
+			public const int view_pager_indicator = 2131427525;
 			public const int Web_Content = 2131427372;
 			public const int Web_Info = 2131427444;
 			public const int Web_Weer = 2131427447;
@@ -394,6 +472,7 @@ namespace Zalrania
 			public const int txtThumb = 2131427361;
 			public const int underline = 2131427340;
 			public const int vertical = 2131427338;
+			public const int webViewWeer = 2131427526;
 			public const int wide = 2131427330;
 			
 			static Id()
@@ -424,10 +503,27 @@ namespace Zalrania
 		
 		public class Layout
 		{
+			public const int Afvaarten = 2130903078;
+			public const int agenda = 2130903093;
+			public const int AgendaDetail = 2130903079;
+			public const int AgendaListItem = 2130903080;
 			public const int Basis = 2130903040;
 			public const int BasisFavorieten = 2130903041;
 			public const int BasisLocatie = 2130903042;
+			public const int CategorieListItem = 2130903081;
+			public const int CouponsDetail = 2130903082;
+			public const int Events = 2130903083;
+			public const int favorieten = 2130903094;
+			public const int GetijdenCell = 2130903084;
 			public const int GetijdenItem = 2130903043;
+			public const int GetijdenPicker = 2130903085;
+			public const int GetijdenPickerCell = 2130903086;
+			public const int home = 2130903095;
+			public const int home_agenda_item = 2130903096;
+			public const int hotspot_navigationitems = 2130903097;
+			public const int HotspotsListItem = 2130903087;
+			public const int info = 2130903098;
+			public const int InfoDetail = 2130903088;
 			public const int ItemAgenda = 2130903044;
 			public const int ItemCoupon = 2130903045;
 			public const int ItemFavorieten = 2130903046;
@@ -438,6 +534,7 @@ namespace Zalrania
 			public const int ItemMediaList = 2130903051;
 			public const int ItemMelding = 2130903052;
 			public const int ItemSelector = 2130903053;
+			public const int Kaart = 2130903089;
 			public const int LayoutAfvaarten = 2130903054;
 			public const int LayoutAgenda = 2130903055;
 			public const int LayoutCoupon = 2130903056;
@@ -454,12 +551,17 @@ namespace Zalrania
 			public const int LayoutMediaImage = 2130903067;
 			public const int LayoutTab = 2130903068;
 			public const int LayoutWeer = 2130903069;
+			public const int MediaImage = 2130903090;
+			public const int MediaListItem = 2130903091;
+			public const int MenuListItem = 2130903092;
 			public const int progress_dialog = 2130903070;
 			public const int SelectListView = 2130903071;
 			public const int Splash = 2130903072;
+			public const int super_grid = 2130903099;
 			public const int tab_indicator = 2130903073;
 			public const int tab_indicator_home = 2130903074;
 			public const int WeekItem = 2130903075;
+			public const int weer = 2130903100;
 			public const int zxingscanneractivitylayout = 2130903076;
 			public const int zxingscannerfragmentlayout = 2130903077;
 			

@@ -137,11 +137,11 @@ namespace Zalrania
 
 			if (currentLanguage == "de") 
 			{
-				DataManager.SetConfigurationLanguage (Language.Deutsch);
+				DataManager.SetConfigurationLanguage (Language.Duits);
 			}
 			else
 			{
-				DataManager.SetConfigurationLanguage (Language.Dutch);
+				DataManager.SetConfigurationLanguage (Language.Nederlands);
 			}
 
 			images = new List<string> ();

@@ -13,6 +13,8 @@ namespace Zalrania.Data
             {"Nee", new [] {"Nee", "Nein", "No"}},
             {"Verwijderen", new [] {"Verwijderen", "Löschen", "Delete"}},
             {"Weet u zeker dat u dit item wilt verwijderen?", new [] {"Weet u zeker dat u dit item wilt verwijderen?", "Möchten Sie diesen Eintrag wirklich löschen?", "Are you sure you want to delete this item?"}},
+            {"afvaarten_extra", new [] {"Extra afvaarten", "Zusätzliche Abfahrten", "Extra departures"}},
+            {"afvaarten_vast", new [] {"Vaste afvaarten", "Feste Abfahrten", "Fixed departures"}},
             {"agenda_geen_items", new [] {"Geen activiteiten in deze maand", "Keine Veranstaltungen in diesem Monat", "No events this month"}},
             {"bevestiging_bellen", new [] {"Wilt u {0} bellen?", "Möchten Sie {0} anrufen?", "Do you want to call {0}?"}},
             {"coupon_bekijk_het_bedrijf", new [] {"Bekijk het bedrijf", "Zum Unternehmen", "View the company"}},

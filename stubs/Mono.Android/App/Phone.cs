@@ -7,6 +7,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -58,11 +59,15 @@ namespace Android.App
 		public static Dialog Dialog => Dialogs.LastOrDefault ();
 
 		// Starts the app of this assembly: creates its [Application] class, calls OnCreate and
-		// starts the activity marked MainLauncher.
+		// starts the activity marked MainLauncher. The app's own files folder (Personal) is
+		// Documents in the phone's home for the app's package, below the temporary folder.
 		public static void Start (Assembly app)
 		{
 			App = app;
 			AppResources.Reset ();
+			var home = Path.Combine (Path.GetTempPath (), "phone", (string) AppResources.Manifest.Attribute ("package"));
+			Directory.CreateDirectory (Path.Combine (home, "Documents"));
+			Environment.SetEnvironmentVariable ("HOME", home);
 			Run (() => {
 				var type = app.GetTypes ().FirstOrDefault (t => t.IsDefined (typeof (ApplicationAttribute))) ?? typeof (Application);
 				Application = (Application) Activator.CreateInstance (type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);

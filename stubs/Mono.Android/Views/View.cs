@@ -1,7 +1,7 @@
 // Stands in for android.view (View, ViewGroup, LayoutParams, MeasureSpec) and android.util's
 // IAttributeSet. A view is a plain object with readable state (id, text, visibility, tag, children,
 // colour, image) and events; a driver raises a click with PerformClick. There is no layout pass:
-// sizes stay 0 unless a view sets its measured size.
+// a size is the one the layout gives in dp or px, else 0.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -57,9 +57,11 @@ namespace Android.Views
 			Context = context;
 		}
 
-		// Reads the attributes every view has: android:id and android:visibility.
+		// Reads the attributes every view has: android:id, android:visibility and a size given in
+		// dp or px, which stands for the laid-out size.
 		public View (Context context, IAttributeSet attrs) : this (context)
 		{
+			LayoutParameters = new ViewGroup.LayoutParams (Size (attrs?.GetAttributeValue (AndroidNs, "layout_width")), Size (attrs?.GetAttributeValue (AndroidNs, "layout_height")));
 			var id = attrs?.GetAttributeValue (AndroidNs, "id");
 			if (id != null)
 				Id = AppResources.IdOf (id);
@@ -87,8 +89,8 @@ namespace Android.Views
 		public Drawable Background { get; set; }
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public ViewGroup Parent { get; internal set; }
-		public int Width => 0;
-		public int Height => 0;
+		public int Width => Math.Max (LayoutParameters?.Width ?? 0, 0);
+		public int Height => Math.Max (LayoutParameters?.Height ?? 0, 0);
 		public int MeasuredWidth { get; private set; }
 		public int MeasuredHeight { get; private set; }
 
@@ -127,6 +129,8 @@ namespace Android.Views
 			MeasuredWidth = measuredWidth;
 			MeasuredHeight = measuredHeight;
 		}
+
+		static int Size (string value) => value != null && (value.EndsWith ("dp") || value.EndsWith ("px")) ? int.Parse (value.Substring (0, value.Length - 2)) : 0;
 
 		public virtual View FindViewById (int id) => id != NoId && Id == id ? this : null;
 
