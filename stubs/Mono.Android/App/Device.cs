@@ -101,8 +101,7 @@ namespace Android.App
 		{
 			if (!MobileBarcodeScanner.Scanning)
 				throw new InvalidOperationException ("the camera is not scanning");
-			MobileBarcodeScanner.Deliver (text);
-			Layout ();
+			Act (() => MobileBarcodeScanner.Deliver (text));
 		}
 
 		public static void Tap (int marker)
@@ -165,7 +164,7 @@ namespace Android.App
 		{
 			Phone.WaitIdle (500);
 			Phone.Run (() => Roots ().SelectMany (Visible).Count ());
-			Phone.WaitIdle (500);
+			Phone.WaitIdle (100);
 		}
 
 		// The visible view with this id (the nth of them, such as the same view in each row of a
