@@ -242,6 +242,17 @@ namespace Zalrania.Tests
 			Device.Item(null, 1);
 			Device.Click("imgLocatie");
 			Assert.Equal(new[] { "Het Wad", "Duinpad", "Bospad" }, Phone.Map.Markers.Select(m => m.Title));
+
+			// A screen without a place opens the island map, with no title.
+			Device.Back();
+			Device.Back();
+			Device.Back();
+			Device.Tab(0);
+			Device.Click("imgLocatie");
+			Assert.Contains("txt_kaart_titel: \n", Screen);
+			Assert.Equal(new[] { 53.448347, 5.798035, 15 }, new[] { Phone.Map.Latitude, Phone.Map.Longitude, Phone.Map.Zoom });
+			Device.Back();
+			Assert.Contains("HeaderTitle: Favorieten", Screen);
 		}
 
 		[Fact]

@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Android.Content;
 using Android.Runtime;
 using Android.Support.V4.View;
@@ -26,11 +27,15 @@ namespace Android.App
 		static readonly ConditionalWeakTable<IListAdapter, List<View>> laidOut = new ConditionalWeakTable<IListAdapter, List<View>> ();
 		static int toastsShown, intentsShown;
 
-		// Starts the app of the assembly and waits until its first screen has settled.
+		// Starts the app of the assembly and waits until its first screen has settled: the launcher
+		// (a splash) has handed over to another activity, or a minute has passed.
 		public static void Start (Assembly app)
 		{
 			toastsShown = intentsShown = 0;
 			Phone.Start (app);
+			var launcher = Phone.Run (() => Phone.Top);
+			for (var end = Environment.TickCount64 + 60000; Phone.Run (() => Phone.Top) == launcher && Environment.TickCount64 < end;)
+				Thread.Sleep (20);
 			Layout ();
 		}
 

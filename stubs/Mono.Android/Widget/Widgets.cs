@@ -25,7 +25,8 @@ namespace Android.Widget
 			Text = AppResources.Text (attrs.GetAttributeValue (AndroidNs, "text")) ?? "";
 		}
 
-		public string Text { get; set; } = "";
+		string text = "";
+		public string Text { get => text; set => text = value ?? ""; }
 		public Color? TextColor { get; private set; }
 
 		public void SetText (string text, BufferType type) => Text = text;
