@@ -73,7 +73,7 @@ namespace Android.App
 				break;
 			case "tab": Tab (int.Parse (rest)); break;
 			case "page": Page (int.Parse (rest)); break;
-			case "back": Act (Phone.Back); break;
+			case "back": Back (); break;
 			case "yes": Press (DialogButtonType.Positive); break;
 			case "no": Press (DialogButtonType.Negative); break;
 			case "scan": Scan (rest); break;
