@@ -46,7 +46,7 @@ namespace Zalrania.Tests
 				new { id = 1, title = "Markt", content = "<p>Op het plein.</p>", startdate = Unix(now.AddMinutes(1)), enddate = Unix(now.AddHours(3)), language = "nl" },
 				new { id = 2, title = "Concert", content = "<p>In de kerk.</p>", startdate = Unix(nextMonth), enddate = Unix(nextMonth.AddHours(2)), language = "nl" });
 			TestService.Publish("coupon",
-				new { id = 1, companyid = 1001, title = "Koffie", content = "Bij de<br/>kassa.", enddate = Unix(now.AddDays(30)), language = "nl" },
+				new { id = 1, companyid = 1001, title = "Koffie", content = "Bij de<br/>kassa,<br />niet online.", enddate = Unix(now.AddDays(30)), language = "nl" },
 				new { id = 2, companyid = 1001, title = "Fiets", enddate = Unix(now.AddDays(-1)), language = "nl" });
 			TestService.Publish("getijde", Enumerable.Range(0, 62).Select(i => (object)new { Tijd = now.Date.AddDays(-3).AddMinutes(372 * i), Waterhoogte = i % 2 == 0 ? "140" : "-120", Stand = i % 2 == 0 ? "HW" : "LW" }).ToArray());
 			TestService.Publish("extrapage",

@@ -4,6 +4,7 @@ using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.Gms.Analytics;
+using Android.Widget;
 using Xunit;
 using Zalrania.BL;
 using Zalrania.DAL;
@@ -119,6 +120,11 @@ namespace Zalrania.Tests
 			Device.Tab(1);
 			Device.Scan(null);
 			Assert.Contains("[2] [tabbar_home_actief]", Screen);
+
+			// Plain text is no link that an app opens: back to home, no crash.
+			Device.Tab(1);
+			Device.Scan("hallo wereld");
+			Assert.Contains("[2] [tabbar_home_actief]", Screen);
 		}
 
 		[Fact]
@@ -147,6 +153,14 @@ namespace Zalrania.Tests
 			Device.Press(DialogButtonType.Positive);
 			Assert.Single(Phone.Intents);
 			Assert.Contains("intent: android.intent.action.DIAL tel:0100000000", Screen);
+
+			// A Home that was closed no longer follows the weather updates of the next start.
+			ImageView weer = Phone.Run(() => ((TabActivity)Phone.Top).CurrentActivity.FindViewById<ImageView>(Resource.Id.img_home_weer));
+			Phone.Stop();
+			AppData.Weather("28");
+			Start();
+			Assert.Contains("img_home_weer: [28h.png 50x50]", Screen);
+			Assert.Equal("26h.png 50x50", weer.Image);
 		}
 
 		[Fact]
@@ -296,6 +310,7 @@ namespace Zalrania.Tests
 			string coupon = Screen;
 			Assert.Contains("coupon_detail_txt_titel: Koffie", coupon);
 			Assert.Contains("coupon_detail_webview: Bij de", coupon);
+			Assert.DoesNotContain("kassa,niet", coupon);
 			Device.Click("txtStartPagina");
 			Assert.Contains("HeaderTitle: Zeemuseum", Screen);
 		}

@@ -59,6 +59,7 @@ namespace Zalrania
 			this.SetContentView(layout);
 			
 			this.TxtHeader = FindViewById<TextView>(Resource.Id.HeaderTitle);
+			this.BtnHeader = FindViewById<Button>(Resource.Id.HeaderButton);
 						
 			// Layouts without a header title or location icon are allowed; the null checks keep
 			// those screens working.

@@ -160,7 +160,7 @@ namespace Zalrania
 				String s = result.Text;
 				
 				// A code linked to a page opens its detail screen; any other text is opened as a
-				// link through ActionView.
+				// link through ActionView, and text that no app opens returns to the home tab.
 				Zalrania.BL.Page page = Zalrania.DAL.DataManager.GetPageQRCode(s);
 				
 				if(page != null)
@@ -174,7 +174,11 @@ namespace Zalrania
 				{
 		            Android.Net.Uri uri = Android.Net.Uri.Parse (s);
 					Intent intent = new Intent (Intent.ActionView, uri);
-		            RunOnUiThread (() => StartActivity (intent));
+		            RunOnUiThread (() =>
+					{
+						try { StartActivity (intent); }
+						catch (ActivityNotFoundException) { TabHost.CurrentTab = 2; }
+					});
 				}
 			}
 			else

@@ -108,15 +108,18 @@ namespace Zalrania
 		private void populateData() 
 		{						
 			// The heading updates at once, while the list loads on a background thread and is
-			// swapped in when ready.
+			// swapped in when ready, unless another month was chosen in the meantime.
 			txtDatum.Text =  new DateTime(jaar, maand, 1).ToString("MMMM yyyy");
+			int m = maand, j = jaar;
 							
 			new Thread(new ThreadStart(delegate() 
 			{
-				this.listadapterAgenda = new AgendaAdapter(this, maand, jaar);
+				AgendaAdapter adapter = new AgendaAdapter(this, m, j);
 				
 				this.RunOnUiThread(() => 
 				{
+					if (m != maand || j != jaar) return;
+					this.listadapterAgenda = adapter;
 					this.lstOverzicht.Adapter = listadapterAgenda;
 					this.lstOverzicht.InvalidateViews();						
 				});

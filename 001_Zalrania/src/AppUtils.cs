@@ -100,15 +100,16 @@ namespace Zalrania
 			// create copy
 			if(!File.Exists(dest))
 			{
-				Stream outputStream = new FileStream(dest, FileMode.OpenOrCreate);
+				using (Stream outputStream = new FileStream(dest, FileMode.OpenOrCreate))
+				using (Stream inputStream = a.Assets.Open(asset))
+				{
+					inputStream.CopyTo(outputStream);
+			
+					outputStream.Flush();
+					outputStream.Close();
 
-				Stream inputStream = a.Assets.Open(asset);	
-				inputStream.CopyTo(outputStream);
-		
-				outputStream.Flush();
-				outputStream.Close();
-
-				inputStream.Close();
+					inputStream.Close();
+				}
 			}
 		}
 		
@@ -325,15 +326,16 @@ namespace Zalrania
 						
 			if(!File.Exists(path))
 			{				
-					Stream outputStream = new FileStream(path, FileMode.OpenOrCreate);
+					using (Stream outputStream = new FileStream(path, FileMode.OpenOrCreate))
+					using (Stream inputStream = a.Assets.Open(name))
+					{
+						inputStream.CopyTo(outputStream);
 
-					Stream inputStream = a.Assets.Open(name);	
-					inputStream.CopyTo(outputStream);
+                		outputStream.Flush();
+                		outputStream.Close();
 
-                	outputStream.Flush();
-                	outputStream.Close();
-
-                	inputStream.Close();
+                		inputStream.Close();
+					}
 			}
 		}
 

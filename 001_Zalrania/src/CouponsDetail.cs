@@ -58,7 +58,7 @@ namespace Zalrania {
             html = html.Replace("<BR />", "\n");
             html = html.Replace("<BR>", "\n");
             html = html.Replace("<BR/>", "\n");
-            html = html.Replace("<BR />", "\n");
+            html = html.Replace("<br />", "\n");
 
             html = AppUtils.StripHTML(html);
 

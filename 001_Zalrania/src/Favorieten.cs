@@ -98,13 +98,17 @@ namespace Zalrania
 			this.ShowProgress();
 						
 			// The adapter is built off the UI thread; only setting it on the ListView and
-			// dismissing progress run back on the UI thread.
+			// dismissing progress run back on the UI thread, where an adapter for the other mode
+			// is dropped.
+			bool edit = this.edit;
 			new Thread(new ThreadStart(delegate() 
 			{
-				this.listadapterFavorieten = new FavorietAdapter(this, this.edit);
+				FavorietAdapter adapter = new FavorietAdapter(this, edit);
 				
 				this.RunOnUiThread(() => 
 				{
+					if (edit != this.edit) return;
+					this.listadapterFavorieten = adapter;
 					this.lstOverzicht.Adapter = listadapterFavorieten;
 					this.lstOverzicht.InvalidateViews();
 					

@@ -62,6 +62,8 @@ namespace Zalrania
 
 		ViewPager viewPager;
 
+		EventHandler weatherUpdated;
+
 		protected override void OnCreate(Bundle savedInstanceState)
 		{		
 			base.OnCreate(savedInstanceState);
@@ -158,9 +160,10 @@ namespace Zalrania
 			linWinkels.Click += linWinkels_Click;
 			linAgenda.Click += linAgenda_Click;
 
-			// Each weather update event reloads the home weather. The handler switches to the UI
-			// thread first, so setWeer's own RunOnUiThread runs inline there.
-			ApiWeather.WeatherUpdated += (a, e) =>
+			// Each weather update event reloads the home weather, until OnDestroy removes the
+			// handler. The handler switches to the UI thread first, so setWeer's own RunOnUiThread
+			// runs inline there.
+			ApiWeather.WeatherUpdated += weatherUpdated = (a, e) =>
 			{
 				RunOnUiThread(() =>
 				{
@@ -172,10 +175,16 @@ namespace Zalrania
 
 		}
 
+		protected override void OnDestroy()
+		{
+			ApiWeather.WeatherUpdated -= weatherUpdated;
+			base.OnDestroy();
+		}
+
 		void setAlert()
 		{
 			BL.Alert tmpAlert = DataManager.GetAlert();
-			// With no alert the banner is left as it is; it starts Gone in initActivity.
+			// With no alert the banner is hidden again; it starts Gone in initActivity.
 			if (tmpAlert != null)
 			{
 				AppUtils.Log("ER IS EEN ALERT");
@@ -186,6 +195,8 @@ namespace Zalrania
 					   txtAlertSub.Text = tmpAlert.subtitle;
 				   });
 			}
+			else
+				RunOnUiThread(() => relAlert.Visibility = ViewStates.Gone);
 		}
 
 		void setWeer()

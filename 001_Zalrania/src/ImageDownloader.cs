@@ -101,8 +101,11 @@ namespace Zalrania
 				{
 					bitmap = BitmapFactory.DecodeFile (path);
 					imageview.SetImageBitmap (bitmap);
-					ResizeFinishedEventArgs ea = new ResizeFinishedEventArgs (true, "complete : " + width + "x" + height, bitmap.Width, bitmap.Height, imageview, bitmap);
-					ResizeFinished(null, ea);
+					if (bitmap != null)
+					{
+						ResizeFinishedEventArgs ea = new ResizeFinishedEventArgs (true, "complete : " + width + "x" + height, bitmap.Width, bitmap.Height, imageview, bitmap);
+						ResizeFinished(null, ea);
+					}
 				}
 			}
 
@@ -156,8 +159,8 @@ namespace Zalrania
 
 
 		/// <summary>
-		/// async void: errors are caught inside and reported through DownloadFinished, which the
-		/// finally block always raises, with Success false on failure.
+		/// async void: errors are caught inside, the unfinished file is deleted, and they are reported
+		/// through DownloadFinished, which the finally block always raises, with Success false on failure.
 		/// </summary>
 		private async static void DownloadAsync(string path, Java.IO.File dir, string fileName, ImageView view = null, int width = 0, int height = 0, int quality = 100, bool saveScaled = false)
 		{
@@ -229,9 +232,16 @@ namespace Zalrania
 			catch (System.Exception x) 
 			{
 				ea.Message = x.Message;
+				// A file left behind would count as cached on the next Download.
+				if (fs != null)
+					fs.Close ();
+				System.IO.File.Delete (file.Path);
 			}
 			finally 
 			{
+				if (fs != null)
+					fs.Close ();
+				web.Dispose ();
 				DownloadFinished (null, ea);
 			}
 		}

@@ -145,7 +145,8 @@ namespace Zalrania
             base.OnResume();
             // Resets the tap guard so a marker can open a detail screen again after the user comes
             // back. itemizedOverlay is null if OnCreate failed before creating it.
-            itemizedOverlay.Tapped = false;
+            if (itemizedOverlay != null)
+                itemizedOverlay.Tapped = false;
         }
 
     }

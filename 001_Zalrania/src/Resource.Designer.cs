@@ -309,6 +309,7 @@ namespace Zalrania
 			public const int getijden_time = 2131427485;
 			public const int getijden_week = 2131427486;
 			public const int Header = 2131427369;
+			public const int HeaderButton = 2131427527;
 			public const int HeaderTitle = 2131427455;
 			public const int Img_Afbeelding_Icoon = 2131427432;
 			public const int Img_Agenda = 2131427411;

@@ -88,8 +88,8 @@ namespace Zalrania
 			}
 
 			// Progress is cur divided by total, where total is the last index. With 5 images it
-			// goes 0, 0.25 … 1.0.
-			float perc = (cur * 1.0f) / total;
+			// goes 0, 0.25 … 1.0; a single image is done at once.
+			float perc = total > 0 ? (cur * 1.0f) / total : 1;
 			var w = track.Width * perc;
 
 			RunOnUiThread (() => 
@@ -166,18 +166,22 @@ namespace Zalrania
 
 			//Copy the map
 			var mapDbPath = Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), AppConstants.MAP_NAME);
-			// The map is copied from the app assets only once; an existing file is kept.
+			// The map is copied from the app assets only once; an existing file is kept. The copy
+			// gets its name only when it is complete, so a failed copy is tried again next time.
 			if (!File.Exists (mapDbPath)) 
 			{
 				Console.WriteLine ("MAP NOT FOUND");
-				Stream writeStream = new FileStream (mapDbPath, FileMode.OpenOrCreate); 
-				Stream readStream = this.Assets.Open (AppConstants.MAP_NAME);
-				readStream.CopyTo (writeStream);
-				writeStream.Flush ();
-				writeStream.Close ();
-				writeStream.Dispose ();
-				readStream.Close ();
-				readStream.Dispose (); 
+				using (Stream writeStream = new FileStream (mapDbPath + ".tmp", FileMode.Create))
+				using (Stream readStream = this.Assets.Open (AppConstants.MAP_NAME))
+				{
+					readStream.CopyTo (writeStream);
+					writeStream.Flush ();
+					writeStream.Close ();
+					writeStream.Dispose ();
+					readStream.Close ();
+					readStream.Dispose (); 
+				}
+				File.Move (mapDbPath + ".tmp", mapDbPath);
 			} 
 			else 
 			{

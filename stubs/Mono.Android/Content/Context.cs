@@ -1,6 +1,7 @@
 // Stands in for android.content (Context, Intent, the dialog callback types) and
 // android.content.res / android.content.pm (Resources, AssetManager, Configuration, PackageManager).
-// Starting an activity is handed to the stand-in device (Phone), which runs it on the UI thread.
+// Starting an activity is handed to the stand-in device (Phone), which runs it on the UI thread;
+// a link without a scheme throws ActivityNotFoundException, as no app views it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -57,7 +58,12 @@ namespace Android.Content
 			}
 		}
 
-		public void StartActivity (Intent intent) => Phone.Post (() => Phone.Launch (intent));
+		public void StartActivity (Intent intent)
+		{
+			if (intent.Action == Intent.ActionView && intent.Data?.ToString ().Contains (':') != true)
+				throw new ActivityNotFoundException ("No Activity found to handle " + intent.Action + " " + intent.Data);
+			Phone.Post (() => Phone.Launch (intent));
+		}
 
 		public void StartActivity (Type type) => StartActivity (new Intent (this, type));
 	}
@@ -130,6 +136,13 @@ namespace Android.Content
 
 		public static Intent CreateChooser (Intent target, string title)
 			=> new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);
+	}
+
+	public class ActivityNotFoundException : Exception
+	{
+		public ActivityNotFoundException (string message) : base (message)
+		{
+		}
 	}
 
 	public enum DialogButtonType
