@@ -1,10 +1,17 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
 using System.Threading;
+using Newtonsoft.Json;
 using Xunit;
 using Zalrania.BL;
 using Zalrania.DAL;
 using Zalrania.DL;
+using Zalrania.RestClient;
 using Zalrania.SAL;
 using Zalrania.SAL.Data.Calendar;
 using Zalrania.SAL.Data.Categories;
@@ -80,7 +87,7 @@ namespace Zalrania.Tests
 		}
 
 		[Fact]
-		public void WeatherIsFetchedStoredAndFilledIntoItsPage()
+		public async System.Threading.Tasks.Task WeatherIsFetchedStoredAndFilledIntoItsPage()
 		{
 			PublishFile("weather/731899.json", "{\"Forecast\":[{\"Day\":\"Mon\",\"Low\":\"2\",\"High\":\"7\",\"Code\":\"26\"},{\"Day\":\"Tue\",\"Low\":\"3\",\"High\":\"8\",\"Code\":\"28\"}],\"WoeID\":731899}");
 			var updated = new ManualResetEventSlim();
@@ -98,6 +105,35 @@ namespace Zalrania.Tests
 			Assert.Contains("file:///android_asset/26.png", html);
 			Assert.Contains("<td>Dinsdag</td><td><img src=\"file:///android_asset/i28.png\"/></td><td>8&deg;</td><td>3&deg;</td>", html);
 			Assert.DoesNotContain("[#", html);
+
+			// An answer without a forecast gives none; a base address that ends in a slash still
+			// asks for /weather/<id>.
+			PublishFile("weather/731899.json", "{\"WoeID\":731899}");
+			Assert.Null(await Zaldenia.Weather.Core.DAL.WeatherData.GetWeatherData(731899));
+			Zaldenia.Weather.Core.Common.Constants.WeatherApiURL = EchoService.Url + "/";
+			await Zaldenia.Weather.Core.DAL.WeatherData.GetWeatherData(731899);
+			Assert.Equal("/weather/731899", EchoService.Last["Path"]);
+		}
+
+		[Fact]
+		public void RestClientSendsBodiesHeadersAndCredentials()
+		{
+			var client = new Zalrania.RestClient.RestClient("application/json", "application/json");
+			var headers = new NameValueCollection { { "X-Test", "ja" } };
+
+			var echo = JsonConvert.DeserializeObject<Dictionary<string, string>>(client.WebRequestExecute(EchoService.Url, HttpMethod.Post, "favorieten", new { id = 5 }, headers).StringData);
+			Assert.Equal(new[] { "POST", "ja", "{\"id\":5}" }, new[] { echo["Method"], echo["Header"], echo["Body"] });
+
+			client.Execute(EchoService.Url, HttpMethod.Delete, "favorieten/5", null, null, new NetworkCredential("bezoeker", "geheim"));
+			Assert.Equal("bezoeker", EchoService.Last["User"]);
+
+			client.RequestFormat = DataFormat.Xml;
+			client.Execute(EchoService.Url, HttpMethod.Put, "favorieten/5", new Favorite { id = 5, name = "Museum" });
+			Assert.Contains("<name>Museum</name>", EchoService.Last["Body"]);
+
+			client.RequestFormat = DataFormat.None;
+			client.WebRequestExecute(EchoService.Url, HttpMethod.Post, "media", new MemoryStream(Encoding.ASCII.GetBytes("Zalrania!!")));
+			Assert.Equal("WmFscmFuaWEhIQ==", EchoService.Last["Body"]);
 		}
 
 		[Fact]

@@ -41,6 +41,7 @@ namespace Zalrania.Tests
 		public static void Reset()
 		{
 			Proxy.Address = new Uri(Service.Url);
+			Zaldenia.Weather.Core.Common.Constants.WeatherApiURL = Service.Url;
 			Directory.CreateDirectory(Path.Combine(Folder, "weather"));
 			foreach (string table in Tables)
 				Publish(table);

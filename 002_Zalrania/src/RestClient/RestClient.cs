@@ -62,6 +62,12 @@ namespace Zalrania.RestClient
 						var postBody = Encoding.UTF8.GetBytes(text);
 						bytes = client.UploadData(string.Format("{0}/{1}", BaseUrl, resource), method == HttpMethod.Post ? "POST" : "PUT", postBody);
 					}
+					else if (RequestFormat == DataFormat.Xml)
+					{
+						var postBody = new MemoryStream();
+						new XmlSerializer(body.GetType()).Serialize(postBody, body);
+						bytes = client.UploadData(string.Format("{0}/{1}", BaseUrl, resource), method == HttpMethod.Post ? "POST" : "PUT", postBody.ToArray());
+					}
 					else
 					{
 						var postBody = Encoding.UTF8.GetBytes(body as string);
@@ -70,7 +76,7 @@ namespace Zalrania.RestClient
 				}
 				else if (method == HttpMethod.Delete)
 				{
-					return WebRequestExecute(baseUrl, HttpMethod.Delete,  resource, null, headers, null);
+					return WebRequestExecute(baseUrl, HttpMethod.Delete,  resource, null, headers, credentials);
 				}
 				else
 				{
@@ -126,11 +132,17 @@ namespace Zalrania.RestClient
 			request.ContentType = ContentType;
 			request.Method = GetHttpMethodText(method);
 
+			if (headers != null)
+				request.Headers.Add(headers);
+
+			if (credentials != null)
+				request.Credentials = credentials;
+
 			if (method == HttpMethod.Post || method == HttpMethod.Put)
 			{
 				if (body == null) throw new Exception("No body given");
 
-				var requestStream = request.GetRequestStream();
+				using var requestStream = request.GetRequestStream();
 				switch (RequestFormat)
 				{
 					case DataFormat.Json:
@@ -158,11 +170,11 @@ namespace Zalrania.RestClient
 							var outBytes = new byte[cnv.OutputBlockSize];
 							var fullBytes = new byte[stream.Length];
 
-							stream.Read(fullBytes, 0, fullBytes.Length);
+							stream.ReadExactly(fullBytes, 0, fullBytes.Length);
 
 							while (fullBytes.Length - readIndex > bufferLen)
 							{
-								cnv.TransformBlock(fullBytes, readIndex, fullBytes.Length - readIndex, outBytes, 0);
+								cnv.TransformBlock(fullBytes, readIndex, bufferLen, outBytes, 0);
 								readIndex += cnv.InputBlockSize;
 								requestStream.Write(outBytes, 0, cnv.OutputBlockSize);
 							}
@@ -176,12 +188,6 @@ namespace Zalrania.RestClient
 						throw new Exception("Invalid requestFormat");
 				}
 			}
-
-			if (headers != null)
-				request.Headers.Add(headers);
-
-			if (credentials != null)
-				request.Credentials = credentials;
 
 			var response = new RestResponse().Execute(request, ResponseFormat);
 			return response;

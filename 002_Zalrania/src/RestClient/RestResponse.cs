@@ -80,9 +80,9 @@ namespace Zalrania.RestClient
 			}
 			catch (Exception ex)
 			{
-				// Non-web exceptions are logged and swallowed, so StringData keeps whatever it
-				// held before the call.
+				// Non-web exceptions are logged and passed on to the caller.
 				Debug.Error("RestResponse", ex);
+				throw;
 			}
 
 			return this;

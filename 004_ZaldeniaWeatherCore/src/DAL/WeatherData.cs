@@ -11,8 +11,9 @@ namespace Zaldenia.Weather.Core.DAL
         {
             WeatherContainer Container = await WeatherServer.FetchWeatherData(WoeID);
 
-            // Null when the service body deserializes to nothing, such as an empty response.
-            return Container?.Forecast.ToArray();
+            // Null when the service body deserializes to nothing, such as an empty response, or
+            // holds no forecast.
+            return Container?.Forecast?.ToArray();
         }
     }
 }

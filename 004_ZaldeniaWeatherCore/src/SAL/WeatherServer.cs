@@ -12,9 +12,9 @@ namespace Zaldenia.Weather.Core.SAL
         {
             using (var httpClient = new HttpClient())
             {
-                // Request path is the base URL, "/weather/", then the id; client and response are
-                // disposed after each call.
-                using (var response = await httpClient.GetAsync(Constants.WeatherApiURL + "/weather/" + WoeID))
+                // Request path is the base URL without its trailing slash, "/weather/", then the id;
+                // client and response are disposed after each call.
+                using (var response = await httpClient.GetAsync(Constants.WeatherApiURL.TrimEnd('/') + "/weather/" + WoeID))
                  {
                     string apiResponse = await response.Content.ReadAsStringAsync();
 
