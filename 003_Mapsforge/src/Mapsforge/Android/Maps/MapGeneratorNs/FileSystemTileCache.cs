@@ -80,7 +80,7 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Reads the capacity from Java; the getter delegate only lets managed subclasses override
+		/// Reads and sets the capacity in Java; the getter delegate only lets managed subclasses override
 		/// the Java getter.
 		/// </summary>
 		public virtual unsafe int Capacity {
@@ -154,7 +154,7 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Reads the persistence flag from Java through the same virtual or non-virtual dispatch as
+		/// Reads and sets the persistence flag in Java through the same virtual or non-virtual dispatch as
 		/// Capacity.
 		/// </summary>
 		public virtual unsafe bool Persistent {
