@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
-using Newtonsoft.Json;
 using Xunit;
 using Zalrania.BL;
 using Zalrania.DAL;
@@ -121,8 +119,8 @@ namespace Zalrania.Tests
 			var client = new Zalrania.RestClient.RestClient("application/json", "application/json");
 			var headers = new NameValueCollection { { "X-Test", "ja" } };
 
-			var echo = JsonConvert.DeserializeObject<Dictionary<string, string>>(client.WebRequestExecute(EchoService.Url, HttpMethod.Post, "favorieten", new { id = 5 }, headers).StringData);
-			Assert.Equal(new[] { "POST", "ja", "{\"id\":5}" }, new[] { echo["Method"], echo["Header"], echo["Body"] });
+			client.WebRequestExecute(EchoService.Url, HttpMethod.Post, "favorieten", new { id = 5 }, headers);
+			Assert.Equal(new[] { "POST", "ja", "{\"id\":5}" }, new[] { EchoService.Last["Method"], EchoService.Last["Header"], EchoService.Last["Body"] });
 
 			client.Execute(EchoService.Url, HttpMethod.Delete, "favorieten/5", null, null, new NetworkCredential("bezoeker", "geheim"));
 			Assert.Equal("bezoeker", EchoService.Last["User"]);
