@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -25,18 +26,25 @@ namespace Zalrania.Tests
 			free.Stop();
 			var listener = new HttpListener();
 			listener.Prefixes.Add(Url + "/");
-			listener.AuthenticationSchemeSelectorDelegate = r => r.HttpMethod == "DELETE" ? AuthenticationSchemes.Basic : AuthenticationSchemes.Anonymous;
 			listener.Start();
 			new Thread(() =>
 			{
 				while (true)
 				{
 					HttpListenerContext context = listener.GetContext();
+					string auth = context.Request.Headers["Authorization"];
+					if (context.Request.HttpMethod == "DELETE" && auth == null)
+					{
+						context.Response.StatusCode = 401;
+						context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"echo\"");
+						context.Response.Close();
+						continue;
+					}
 					Last = new Dictionary<string, string>
 					{
 						["Method"] = context.Request.HttpMethod,
 						["Path"] = context.Request.RawUrl,
-						["User"] = context.User?.Identity.Name,
+						["User"] = auth == null ? null : Encoding.UTF8.GetString(Convert.FromBase64String(auth.Substring(6))).Split(':')[0],
 						["Header"] = context.Request.Headers["X-Test"],
 						["Body"] = new StreamReader(context.Request.InputStream).ReadToEnd(),
 					};
