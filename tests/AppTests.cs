@@ -418,6 +418,8 @@ namespace Zalrania.Tests
 		public void WeatherCodeWithoutImageLeavesHomeWorking()
 		{
 			AppData.Weather("99");
+			// No forecast of an earlier test is stored, so Home never shows another code first.
+			Database.ClearTable<Weather>();
 			Start();
 			string home = Screen;
 			Assert.Contains("img_home_weer: []", home);

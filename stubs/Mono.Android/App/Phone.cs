@@ -141,12 +141,15 @@ namespace Android.App
 			return result;
 		}
 
-		// Waits until the UI queue is empty, no HTTP request runs and nothing happened for quietMs;
-		// false when that did not come within timeoutMs.
+		// Waits until the UI queue is empty, no HTTP request runs, no thread-pool work waits (such
+		// as a task's continuation) and nothing happened for quietMs; false when that did not come
+		// within timeoutMs.
 		public static bool WaitIdle (int quietMs = 300, int timeoutMs = 60000)
 		{
 			var watch = Stopwatch.StartNew ();
 			while (watch.ElapsedMilliseconds < timeoutMs) {
+				if (ThreadPool.PendingWorkItemCount > 0)
+					Touch ();
 				if (queue.Count == 0 && Volatile.Read (ref busy) == 0 && Volatile.Read (ref http) == 0
 						&& Environment.TickCount64 - Interlocked.Read (ref lastWork) >= quietMs)
 					return true;
