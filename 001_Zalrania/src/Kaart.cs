@@ -25,7 +25,7 @@ namespace Zalrania
         public ZalraniaMapView(Context context, Java.IO.File mapFile) : base(context) {
             String path = System.IO.Path.Combine(
                         System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal),
-                        "_zalrania.map");     
+                        AppConstants.MAP_NAME);     
             SetMapFile(new Java.IO.File(path));
 
             SetBuiltInZoomControls(true);
@@ -70,8 +70,8 @@ namespace Zalrania
 			{
                 // The fallback coordinates are used when the extra is missing, and also when lon
                 // is 0 (see below).
-                dblKaartLon = Intent.GetDoubleExtra("lon", 5.798035);
-                dblKaartLat = Intent.GetDoubleExtra("lat", 53.448347);
+                dblKaartLon = Intent.GetDoubleExtra("lon", AppConstants.LON_ZALRANIA);
+                dblKaartLat = Intent.GetDoubleExtra("lat", AppConstants.LAT_ZALRANIA);
                 txtTitel = Intent.GetStringExtra("titel");
                 intID = Intent.GetIntExtra("id", 0);
                 mapType = (MapType)Intent.GetIntExtra("maptype", 0);
@@ -98,8 +98,8 @@ namespace Zalrania
                 // A longitude of exactly 0 counts as no location: the default centre is used at
                 // zoom 15; a given location uses zoom 13.
                 if (dblKaartLon == 0) {
-                    dblKaartLon = 5.798035;
-                    dblKaartLat = 53.448347;
+                    dblKaartLon = AppConstants.LON_ZALRANIA;
+                    dblKaartLat = AppConstants.LAT_ZALRANIA;
 					intZoom = 15;
                 } else {
 					intZoom = 13;
@@ -107,7 +107,7 @@ namespace Zalrania
 
 				linmap = FindViewById<LinearLayout> (Resource.Id.mapZalrania); 
                 
-                String path = System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "_zalrania.map");
+                String path = System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), AppConstants.MAP_NAME);
 
                 ZalraniaMapView map = new ZalraniaMapView (this, new Java.IO.File (path));
 				map.SetCenter(new GeoPoint(dblKaartLat, dblKaartLon));
