@@ -36,8 +36,7 @@ namespace Zalrania {
 
 
             PutKaartID = item.id;
-            // Map type 0 matches Kaart.MapType.Categorie.
-            PutKaartType = 0;
+            PutKaartType = (int)Kaart.MapType.Categorie;
             PutKaartTitel = naam;
 
             SetActivity(Resource.Layout.hotspot_navigationitems, naam);
@@ -70,11 +69,11 @@ namespace Zalrania {
             // goes straight to that page.
             if (sub.numberofsubcategories == 0 && sub.numberofpages == 1)
             {
-                var Pages = DataManager.GetFirstPagesSubCategorie(sub.id);
+                var page = DataManager.GetFirstPagesSubCategorie(sub.id);
 
                 var intent = new Intent();
                 intent.SetClass(this, typeof(HotspotsDetail));
-                intent.PutExtra("page_id", Pages.id);
+                intent.PutExtra("page_id", page.id);
                 intent.PutExtra("show_poi", true);
 
                 StartActivity(intent);

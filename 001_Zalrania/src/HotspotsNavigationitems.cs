@@ -38,8 +38,7 @@ namespace Zalrania
 			SetActivity(Resource.Layout.hotspot_navigationitems, item.name);
             PutKaartTitel = item.name;
             PutKaartID = intHotspotSubcategorieID;
-            // Map type 1 matches Kaart.MapType.SubCategorie.
-            PutKaartType = 1;
+            PutKaartType = (int)Kaart.MapType.SubCategorie;
 
             lstOverzicht = FindViewById<ListView>(Resource.Id.lstoverzichtHotspotsNavigationitems);
 			lstOverzicht.ItemClick += lstOverzicht_ItemClick;
@@ -69,11 +68,11 @@ namespace Zalrania
             // directly.
             if (sub.subcategorie != null && sub.subcategorie.numberofsubcategories == 0 && sub.subcategorie.numberofpages == 1)
             {
-                var Pages = DataManager.GetFirstPagesSubCategorie(sub.subcategorie.id);
+                var page = DataManager.GetFirstPagesSubCategorie(sub.subcategorie.id);
 
                 var intent = new Intent();
                 intent.SetClass(this, typeof(HotspotsDetail));
-                intent.PutExtra("page_id", Pages.id);
+                intent.PutExtra("page_id", page.id);
                 intent.PutExtra("show_poi", true);
 
                 StartActivity(intent);
