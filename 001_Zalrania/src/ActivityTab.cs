@@ -59,7 +59,7 @@ namespace Zalrania
 			// in TabHost_TabChanged.
 			this.TabHost.CurrentTab = 2;
 			
-			((ViewGroup)this.TabHost.TabWidget).GetChildAt(2).SetBackgroundColor(global::Android.Graphics.Color.White);
+			this.TabHost.TabWidget.GetChildAt(2).SetBackgroundColor(global::Android.Graphics.Color.White);
 			
 			// Subscribed after the initial tab is set, so selecting home at startup does not raise
 			// the handler.
@@ -128,9 +128,9 @@ namespace Zalrania
 		{		
 			// Only the home indicator changes colour: white when active, medium blue otherwise.
 			if (TabHost.CurrentTab == 2)
-				((ViewGroup)this.TabHost.TabWidget).GetChildAt(2).SetBackgroundColor(global::Android.Graphics.Color.White);
+				this.TabHost.TabWidget.GetChildAt(2).SetBackgroundColor(global::Android.Graphics.Color.White);
 			else
-				((ViewGroup)this.TabHost.TabWidget).GetChildAt(2).SetBackgroundColor(this.Resources.GetColor(Resource.Color.mediumblue));
+				this.TabHost.TabWidget.GetChildAt(2).SetBackgroundColor(this.Resources.GetColor(Resource.Color.mediumblue));
 			
 			if (TabHost.CurrentTab == 1)
 			{
