@@ -70,8 +70,7 @@ namespace Zalrania
 				// With no media the grid is still added, just without an adapter or click handler.
 				if (lstMedia.Count > 0) 
 				{
-					MediaListAdapter listmedia = new MediaListAdapter(a , lstMedia);
-					expGrid.Adapter = listmedia;	
+					expGrid.Adapter = new MediaListAdapter(a , lstMedia);	
 					expGrid.ItemClick += delegate(object sender, Android.Widget.AdapterView.ItemClickEventArgs args) {						
 													
 										// Images open in Media_image; any other media type is

@@ -135,8 +135,7 @@ namespace Zalrania
 			AlertDialog.Builder alert = new AlertDialog.Builder (this);
 
 			alertDialog = alert.Create ();
-			var inflater = LayoutInflater;
-			var view = inflater.Inflate (Resource.Layout.GetijdenPicker, null);
+			var view = LayoutInflater.Inflate (Resource.Layout.GetijdenPicker, null);
 			alertDialog.SetView (view);
 			alertDialog.SetInverseBackgroundForced (true);
 

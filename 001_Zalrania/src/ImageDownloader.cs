@@ -172,7 +172,6 @@ namespace Zalrania
 
 			Java.IO.File file = new Java.IO.File (dir, fileName);
 			FileStream fs = null;
-			Bitmap.Config format = Bitmap.Config.Argb8888;
 			Bitmap bitmap = null;
 
 			try 
