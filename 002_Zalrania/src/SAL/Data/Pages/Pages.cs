@@ -1,61 +1,180 @@
+using System.Collections.Generic;
+
 namespace Zalrania.SAL.Data.Pages
 {
     /// <summary>
-    /// Page model. Address, categories and media are references with no initializer, so each stays
-    /// null until assigned and must be checked before use.
+    /// Root record for an information pages payload; data stays null until assigned.
     /// </summary>
-    public class item
+    public class DataPages
     {
-        private int _id;
-        private int _menuindex;
-        private string _title;
-        private string _description;
-        private string _content;
-        private address _address;
-        private categories _categories;
-        private media _media;
-        private string _createdate;
-        private string _editdate;
+        private List<item> _data;
 
-        public int id { get { return _id; } set { _id = value; } }
-        public int menuindex { get { return _menuindex; } set { _menuindex = value; } }
-        public string title { get { return _title; } set { _title = value; } }
-        public string description { get { return _description; } set { _description = value; } }
-        public string content { get { return _content; } set { _content = value; } }
-        public address address { get { return _address; } set { _address = value; } }
-        public categories categories { get { return _categories; } set { _categories = value; } }
-        public media media { get { return _media; } set { _media = value; } }
-        /// <summary>
-        /// Like the coupon dates, these are raw strings and are not parsed here.
-        /// </summary>
-        public string createdate { get { return _createdate; } set { _createdate = value; } }
-        public string editdate { get { return _editdate; } set { _editdate = value; } }
+        public List<item> data
+        {
+            get
+            {
+                return this._data;
+            }
+            set
+            {
+                this._data = value;
+            }
+        }
     }
 
     /// <summary>
-    /// House number and postal code are strings, so letter suffixes and leading zeros survive
-    /// unchanged.
+    /// Coordinates are kept as strings, so any numeric parsing and its culture rules fall to the
+    /// caller.
     /// </summary>
-    public class address
+    public class geo
     {
-        private string _street;
-        private string _housenumber;
-        private string _postalcode;
-        private string _city;
-        private geo _geo;
-        private string _url;
+        private string _lat;
+        private string _lon;
 
-        public string street { get { return _street; } set { _street = value; } }
-        public string housenumber { get { return _housenumber; } set { _housenumber = value; } }
-        public string postalcode { get { return _postalcode; } set { _postalcode = value; } }
-        public string city { get { return _city; } set { _city = value; } }
+        public string lat
+        {
+            get
+            {
+                return this._lat;
+            }
+            set
+            {
+                this._lat = value;
+            }
+        }
+
+        public string lon
+        {
+            get
+            {
+                return this._lon;
+            }
+            set
+            {
+                this._lon = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// A page's category pair; both values are plain strings with no check that the subcategory
+    /// belongs to the category.
+    /// </summary>
+    public class categories
+    {
+        private string _category;
+        private string _subcategory;
+
+        public string category
+        {
+            get
+            {
+                return this._category;
+            }
+            set
+            {
+                this._category = value;
+            }
+        }
+
+        public string subcategory
+        {
+            get
+            {
+                return this._subcategory;
+            }
+            set
+            {
+                this._subcategory = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Shares its name with the coupons media type, so code using both namespaces must qualify one
+    /// of them.
+    /// </summary>
+    public class media
+    {
+        private string _qrcode;
+        private List<photo> _photos;
+        private List<video> _videos;
+
+        public string qrcode
+        {
+            get
+            {
+                return this._qrcode;
+            }
+            set
+            {
+                this._qrcode = value;
+            }
+        }
+
         /// <summary>
-        /// Stays null unless location data was assigned.
+        /// The lists are never created here, so a record without photos or videos leaves them null
+        /// rather than empty.
         /// </summary>
-        public geo geo { get { return _geo; } set { _geo = value; } }
-        /// <summary>
-        /// The url belongs to the address, not to the page itself.
-        /// </summary>
-        public string url { get { return _url; } set { _url = value; } }
+        public List<photo> photos
+        {
+            get
+            {
+                return this._photos;
+            }
+            set
+            {
+                this._photos = value;
+            }
+        }
+
+        public List<video> videos
+        {
+            get
+            {
+                return this._videos;
+            }
+            set
+            {
+                this._videos = value;
+            }
+        }
+    }
+
+    public class photo
+    {
+        private string _path;
+
+        public string path
+        {
+            get
+            {
+                return this._path;
+            }
+            set
+            {
+                this._path = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Holds only a path string, the same shape as photo.
+    /// </summary>
+    public class video
+    {
+        private string _path;
+
+        public string path
+        {
+            get
+            {
+                return this._path;
+            }
+            set
+            {
+                this._path = value;
+            }
+        }
     }
 }
