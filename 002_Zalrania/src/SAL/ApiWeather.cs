@@ -19,7 +19,7 @@ namespace Zalrania.SAL
         /// </summary>
         public async static void Update()
         {
-            var weatherData = await Zaldenia.Weather.Core.DAL.WeatherData.GetWeatherData(731899);
+            var weatherData = await Zaldenia.Weather.Core.DAL.WeatherData.GetWeatherData(Constants.ApiWeatherID);
 
             // A null result leaves the stored forecast untouched and raises no event.
             if(weatherData != null)

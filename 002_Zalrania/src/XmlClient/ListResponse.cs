@@ -14,7 +14,7 @@ namespace Zalrania.XmlClient
             get
             {
                 // Uses a fixed page size of 20: 41 rows give 3 pages, and 0 rows give 0 pages.
-                return (int)Math.Ceiling((double)AvailableRowCount / 20d);
+                return (int)Math.Ceiling(AvailableRowCount / 20d);
             }
         }
 
