@@ -346,14 +346,14 @@ namespace Zalrania.DAL
 
             // The icons are ordered by page menuindex before Distinct. Duplicates and empty icon
             // names end up as a single entry or none.
-            var pages = Database.GetItems<BL.Page>().OrderBy(p => p.menuindex).Select(p => p.icon).Distinct().ToList();
-            foreach (var page in pages)
+            var icons = Database.GetItems<BL.Page>().OrderBy(p => p.menuindex).Select(p => p.icon).Distinct().ToList();
+            foreach (var icon in icons)
             {
-                if (!String.IsNullOrEmpty(page))
+                if (!String.IsNullOrEmpty(icon))
                 {
                     // Trim removes stray whitespace so the same file is not cached under two
                     // names.
-                    files.Add(page.Trim());
+                    files.Add(icon.Trim());
                 }
             }
             return files;

@@ -17,7 +17,7 @@ namespace Zalrania.DL
         private static SQLiteConnection connection;
         private static HashSet<Type> tables = new HashSet<Type>();
 
-        private static SQLiteConnection Table<T>()
+        private static SQLiteConnection Connection<T>()
         {
             if (connection == null)
             {
@@ -33,7 +33,7 @@ namespace Zalrania.DL
         {
             lock (locker)
             {
-                return Table<T>().Table<T>().ToList();
+                return Connection<T>().Table<T>().ToList();
             }
         }
 
@@ -45,9 +45,9 @@ namespace Zalrania.DL
             lock (locker)
             {
                 if (item.internalID != 0)
-                    Table<T>().Update(item);
+                    Connection<T>().Update(item);
                 else
-                    Table<T>().Insert(item);
+                    Connection<T>().Insert(item);
                 return item.internalID;
             }
         }
@@ -56,7 +56,7 @@ namespace Zalrania.DL
         {
             lock (locker)
             {
-                Table<T>().RunInTransaction(() =>
+                Connection<T>().RunInTransaction(() =>
                 {
                     foreach (T item in items)
                         SaveItem<T>(item);
@@ -68,7 +68,7 @@ namespace Zalrania.DL
         {
             lock (locker)
             {
-                return Table<T>().Delete<T>(internalID);
+                return Connection<T>().Delete<T>(internalID);
             }
         }
 
@@ -76,7 +76,7 @@ namespace Zalrania.DL
         {
             lock (locker)
             {
-                Table<T>().DeleteAll<T>();
+                Connection<T>().DeleteAll<T>();
             }
         }
 
@@ -84,7 +84,7 @@ namespace Zalrania.DL
         {
             lock (locker)
             {
-                return Table<T>().Table<T>().Count();
+                return Connection<T>().Table<T>().Count();
             }
         }
 
@@ -95,7 +95,7 @@ namespace Zalrania.DL
         {
             lock (locker)
             {
-                SQLiteConnection db = Table<T>();
+                SQLiteConnection db = Connection<T>();
                 return db.ExecuteScalar<long>("select max(cast(editdate as integer)) from \"" + db.GetMapping<T>().TableName + "\"");
             }
         }

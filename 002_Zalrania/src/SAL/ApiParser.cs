@@ -70,11 +70,11 @@ namespace Zalrania.SAL
 
 		private T getAPIRecord<T>(string resource, string parameters)
 		{
-			var _data = getAPIData<T>(resource, parameters);
+			var data = getAPIData<T>(resource, parameters);
 			// Takes the first record, or default(T) when the list is empty.
-			if (_data.List.Count > 0)
+			if (data.List.Count > 0)
 			{
-				return _data.List[0];
+				return data.List[0];
 			}
 			else 
 			{ 
