@@ -84,9 +84,7 @@ namespace Zalrania.RestClient
 				}
 			}
 
-			var response = new RestResponse();
-			response = response.FromByteArray(bytes, ResponseFormat);
-			return response;
+			return new RestResponse().FromByteArray(bytes, ResponseFormat);
 		}
 
 		public byte[] ExecuteAndGetBytes(string baseUrl,HttpMethod method, string resource, object body = null, NameValueCollection headers = null, ICredentials credentials = null)
@@ -118,8 +116,7 @@ namespace Zalrania.RestClient
 			ICredentials credentials = null)
 		{
 			string url = string.Format("{0}/{1}", baseUrl, resource);
-			var response = RequestExecute(url, method, body, headers, credentials);
-			return response;
+			return RequestExecute(url, method, body, headers, credentials);
 		}
 
 		public RestResponse RequestExecute(
@@ -189,8 +186,7 @@ namespace Zalrania.RestClient
 				}
 			}
 
-			var response = new RestResponse().Execute(request, ResponseFormat);
-			return response;
+			return new RestResponse().Execute(request, ResponseFormat);
 		}
 
 
@@ -227,8 +223,7 @@ namespace Zalrania.RestClient
 										  ICredentials credentials = null)
 		{
 			var response = Execute(baseUrl, method, resource, body, headers, credentials);
-			var restResponse = new RestResponse<T>().Deserialize(response, ResponseFormat);
-			return restResponse;
+			return new RestResponse<T>().Deserialize(response, ResponseFormat);
 		}
 	}
 

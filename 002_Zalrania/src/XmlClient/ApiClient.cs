@@ -102,17 +102,14 @@ namespace Zalrania.XmlClient
                 }
                 
                 var url = string.Format("{0}{1}", this.BaseUrl, this.ServiceUrl);
-                var result = DoRequest<T>(url);
-                return result;
+                return DoRequest<T>(url);
             }
 
             static T DoRequest<T>(string uri) where T : class, new()
             {
                 using (var client = new WebClient())
                 {
-                    var type = typeof(T);
-
-                    Debug.WriteLine (type.Name);
+                    Debug.WriteLine (typeof(T).Name);
                     Debug.WriteLine("URL: " + uri);
 
                     client.Encoding = Encoding.UTF8;
@@ -139,8 +136,7 @@ namespace Zalrania.XmlClient
                     Debug.WriteLine (theXML);
 
                     if (theXML != null) {
-                        var dataObject = DeserializeXmlToObject<T> (theXML);
-                        return dataObject;
+                        return DeserializeXmlToObject<T> (theXML);
                     }
                     else
                         return null;
@@ -157,8 +153,7 @@ namespace Zalrania.XmlClient
                     var xmlSerializer = new XmlSerializer(typeof(T));
                     using (var xmlStream = new StreamReader(memStream, Encoding.UTF8))
                     {
-                        var result = (T)xmlSerializer.Deserialize(xmlStream);
-                        return result;
+                        return (T)xmlSerializer.Deserialize(xmlStream);
                     }
                 }
             }
