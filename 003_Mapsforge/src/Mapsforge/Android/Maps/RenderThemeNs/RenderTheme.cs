@@ -81,13 +81,13 @@ namespace Mapsforge.Android.Maps.RenderThemeNs {
 			}
 		}
 
-		static Delegate cb_MapBackground;
+		static Delegate cb_getMapBackground;
 #pragma warning disable 0169
 		static Delegate GetGetMapBackgroundHandler ()
 		{
-			if (cb_MapBackground == null)
-				cb_MapBackground = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMapBackground);
-			return cb_MapBackground;
+			if (cb_getMapBackground == null)
+				cb_getMapBackground = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetMapBackground);
+			return cb_getMapBackground;
 		}
 
 		/// <summary>
