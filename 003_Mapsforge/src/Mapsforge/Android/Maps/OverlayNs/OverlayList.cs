@@ -97,7 +97,7 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			throw new NotImplementedException ();
 		}
 
-		public System.Collections.IList SubList (int a, int b)
+		public System.Collections.IList SubList (int start, int end)
 		{
 			return null;
 		}
@@ -176,9 +176,7 @@ namespace Mapsforge.Android.Maps.OverlayNs
 		{
 			OverlayList __this = Java.Lang.Object.GetObject<OverlayList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Overlay p1 = Java.Lang.Object.GetObject<Overlay> (native_p1, JniHandleOwnership.DoNotTransfer);
-			// The cast binds the call to the Add overload that takes Java.Lang.Object, not one
-			// typed on Overlay.
-			__this.Add (p0, (Java.Lang.Object) p1);
+			__this.Add (p0, p1);
 		}
 
 		[global::Android.Runtime.Register ("add", "(ILorg/mapsforge/android/maps/overlay/Overlay;)V", "GetAdd_ILorg_mapsforge_android_maps_overlay_Overlay_Handler")]
@@ -205,7 +203,7 @@ namespace Mapsforge.Android.Maps.OverlayNs
 			OverlayList __this = Java.Lang.Object.GetObject<OverlayList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Overlay p0 = Java.Lang.Object.GetObject<Overlay> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// Java receives the boolean from the managed Add as its own return value.
-			bool __ret = __this.Add ((Java.Lang.Object) p0);
+			bool __ret = __this.Add (p0);
 			return __ret;
 		}
 
