@@ -44,7 +44,7 @@ namespace Mapsforge.Android.Maps.MapGeneratorNs {
 		bool ContainsKey (global::Mapsforge.Android.Maps.MapGeneratorNs.MapGeneratorJob p0);
 
 		/// <summary>
-		///   <para>Call this if cache is no longer needed. Method ensures that all templorary resources are foreclosed.</para>
+		///   <para>Call this if cache is no longer needed. Method ensures that all temporary resources are released.</para>
 		/// </summary>
 		/// <java-name>destroy</java-name>
 		[Register ("destroy", "()V", "GetDestroyHandler")]
